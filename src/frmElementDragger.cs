@@ -54,6 +54,10 @@ namespace GarmeDor.LineReader
 
         private bool _isBezier = false; //Whether this shape has been added as a Bezier point.
 
+        private GarmeDor.AppObjectGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE _shapeType; //Whether the shape is predefined or custom.
+
+        private GarmeDor.AppObjectGeneral.AppDefs.PREDEFINED_SHAPE _predefinedShape; //The predefined shape drawn.
+
         private int _initialStyle; //The initial extended style of the window.
 
         private Bitmap _bmpDrawForm; //The _bmpDrawForm to draw.

@@ -10,6 +10,8 @@ namespace GarmeDor.LineReader {
         /// This may be null; most handlers check for that and then do nothing.
         /// </summary>
         private frmMain _frmMain;
+        private AppDefs.CURRENT_HIGHLIGHTER_BRUSH_TYPE _currentHighlighterBrushType;
+        private AppDefs.CURRENT_HIGHLIGHTER_COLOR_PANEL _currentHighlighterColorPanel;
 
         /// <summary>
         /// frmMainParam may be null. The handlers that check for it then do nothing, and the rest

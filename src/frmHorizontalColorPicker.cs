@@ -13,7 +13,7 @@ namespace GarmeDor.LineReader
         /// <summary>
         /// Will call when a new color is selected
         /// </summary>
-        public EventHandler ColorChanged;
+        public System.EventHandler ColorChanged;
 
         #endregion
 

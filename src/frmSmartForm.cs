@@ -17,7 +17,7 @@ namespace GarmeDor.LineReader
         public enum MouseRelativePosition
         {
             MousePositionMiddle = 0,
-            Value = 1,
+            MousePositionCentered = 1,
             MousePositionRight = 2,
             MousePositionLeft = 3
         };
