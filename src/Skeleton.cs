@@ -9,11 +9,6 @@ using GarmeDor.AppObjectGeneral;
 
 namespace GarmeDor.PrimaryProjects
 {
-    public class AppHookOperations
-    {
-        public event MouseEventHandler OnMouseActivity;
-        public void Stop() { }
-    }
     public class AppCursorOperations
     {
         public Point GetMouseCursorPosition() { return Cursor.Position; }
