@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using GarmeDor.PrimaryProjects;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GarmeDor.LineReader.Tests
+{
+    /// <summary>
+    /// Starts the program once for the test run, as a user does (Program.Main on its own UI
+    /// thread, with its working folder under a temporary folder), and runs test code on that
+    /// thread. Messages that would open a dialog are recorded in Messages instead.
+    /// </summary>
+    public static class TestApp
+    {
+        public static readonly string ConfigFolder = Path.Combine(Path.GetTempPath(), "LineReaderTests-" + Guid.NewGuid().ToString("N"));
+        public static readonly List<string> Messages = new List<string>();
+        private static frmMain _main;
+        private static readonly object _lock = new object();
+
+        static TestApp()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", ConfigFolder);
+            AppError.ShowMessage = (text, caption, buttons, icon) =>
+            {
+                lock (Messages) { Messages.Add(caption + ": " + text); }
+                return buttons == MessageBoxButtons.OKCancel ? DialogResult.Cancel : DialogResult.OK;
+            };
+        }
+
+        public static string WorkingFolder { get { return AppPrimaryCurrentContext.GetInstance().WorkingFolder; } }
+
+        /// <summary>The main window of the running program, started on first use.</summary>
+        public static frmMain Main
+        {
+            get
+            {
+                lock (_lock)
+                {
+                    if (_main == null)
+                    {
+                        Thread ui = new Thread(() =>
+                        {
+                            MethodInfo main = typeof(frmMain).Assembly.GetType("GarmeDor.LineReader.Program")
+                                .GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
+                            main.Invoke(null, new object[] { new string[] { "normal" } });
+                        });
+                        ui.IsBackground = true;
+                        ui.SetApartmentState(ApartmentState.STA);
+                        ui.Start();
+                        DateTime until = DateTime.Now.AddSeconds(60);
+                        while (_main == null && DateTime.Now < until)
+                        {
+                            Thread.Sleep(100);
+                            foreach (Form form in Application.OpenForms)
+                            {
+                                if (form is frmMain && form.IsHandleCreated && form.Visible) _main = (frmMain)form;
+                            }
+                        }
+                        Assert.NotNull(_main);
+                    }
+                    return _main;
+                }
+            }
+        }
+
+        /// <summary>Runs the action on the program's UI thread and waits for it.</summary>
+        public static void Run(Action<frmMain> action)
+        {
+            frmMain main = Main;
+            main.Invoke(new MethodInvoker(() => action(main)));
+        }
+
+        /// <summary>Lets the program's UI thread handle what is queued, for the given time.</summary>
+        public static void Wait(int milliseconds)
+        {
+            Thread.Sleep(milliseconds);
+            Run(m => Application.DoEvents());
+        }
+    }
+}
