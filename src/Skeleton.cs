@@ -9,21 +9,6 @@ using GarmeDor.AppObjectGeneral;
 
 namespace GarmeDor.PrimaryProjects
 {
-    public class AppCursorOperations
-    {
-        public Point GetMouseCursorPosition() { return Cursor.Position; }
-        public void SetMouseCursorPosition(AppPrimaryDefs.POINT p) { Cursor.Position = new Point(p.x, p.y); }
-        public void ShowMouseCursor(bool show) { }
-    }
-    public static class AppCaptureScreen
-    {
-        public static Bitmap GetDesktopImageXY(int x, int y, int offX, int offY, Size size) { return new Bitmap(size.Width, size.Height); }
-    }
-    public class AppColorOperationsPrimary
-    {
-        public AppError Error = new AppError();
-        public Color SelectColor() { return Color.Black; }
-    }
     public static class AppInterceptKeysOperations
     {
         public static GarmeDor.LineReader.frmMain MainForm;
@@ -194,32 +179,5 @@ namespace GarmeDor.LineReader
         public void TextLineHeightChanged() { }
         public TrackBar TrackBarCoverOpacity = new TrackBar(), TrackBarCursorSpeed = new TrackBar(), TrackBarCursorSpeedMilliseconds = new TrackBar(), TrackBarCursorsOpacity = new TrackBar(), TrackLineReaderHeight = new TrackBar(), TrackLineReaderWidth = new TrackBar(), TrackOpacity = new TrackBar(), TrackTextLineHeight = new TrackBar();
         public NumericUpDown TxtBottomPosition = new NumericUpDown(), TxtCursorBottomGoToPositionX = new NumericUpDown(), TxtCursorBottomGoToPositionY = new NumericUpDown(), TxtGridOffsetX = new NumericUpDown(), TxtGridOffsetY = new NumericUpDown(), TxtGridStepX = new NumericUpDown(), TxtGridStepY = new NumericUpDown();
-    }
-    public partial class frmMain
-    {
-        public bool InitializationComplete;
-        private bool _bShownOnce;
-        private AppDefs.HIGHLIGHTER_MODE _highlighterMode;
-        private AppDefs.READING_CURSOR_STATE _readingCursorState;
-        private AppDefs.WHEN_CURSOR_AT_THE_BOTTOM _whenCursorAtTheBottom;
-        private bool _whenSmallLineHeightRemainTransparent;
-        public void CreateShortCutAgainBecauseStartupOptionChanged() { }
-        public void ShowImageAccordingToRunningOnStartUp() { }
-        public void ShowStartUpOptionText() { }
-        private void activateLineReaderToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void exitToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void frmMain_Activated(object sender, EventArgs e) { }
-        private void frmMain_Deactivate(object sender, EventArgs e) { }
-        private void frmMain_Load(object sender, EventArgs e) { }
-        private void frmMain_Resize(object sender, EventArgs e) { }
-        private void frmMain_SizeChanged(object sender, EventArgs e) { }
-        private void imageToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void notifyIcon1_DoubleClick(object sender, EventArgs e) { }
-        private void reminderToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void runOnStartupToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void showToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void stopLineReaderToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void textToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void ucSettings_ClickedUp(object sender, EventArgs e, object extra) { }
     }
 }
