@@ -77,16 +77,6 @@ namespace GarmeDor.LineReader.Operations.AppColorOperations
 {
     public class HSL { public double H, S, L; }
 }
-namespace Window_Library.WindowLibrary
-{
-    public static class User32Wrappers
-    {
-        public enum GWL { ExStyle = -20, GWL_EXSTYLE = -20 }
-        public static int GetWindowLong(IntPtr h, GWL g) { return 0; }
-        public static void SetWindowLongOnBehalfOfForm(IntPtr h, GWL g, int style, int alpha) { }
-        public static void SetWindowToClickable(IntPtr h, int style) { }
-    }
-}
 namespace GarmeDor.LineReader.UserControls
 {
     public class ucColorWheelPicker : UserControl
@@ -151,7 +141,6 @@ namespace GarmeDor.LineReader
         AppDefs.CURRENT_HIGHLIGHTER_COLOR_PANEL _currentHighLighterColorPanel;
         AppDefs.HIGHLIGHTER_MARKS_STATE _highlighterMarksState;
     }
-    public class frmCalibrateLineAndMouseCursor : AppGeneralForm { public frmMain FrmMain; }
     public class frmSupport : AppGeneralForm { public bool InitializeForm() { return true; } }
     public class frmFirstTimeRun : AppGeneralForm { }
     public class frmReadTxtSettings : AppGeneralForm

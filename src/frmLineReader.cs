@@ -1135,10 +1135,15 @@ namespace GarmeDor.LineReader
                 this._iLastMouseYUnchanged = e.Y;
 
                 // Click-through is toggled off and back on for every mouse event, so the bar never
-                // catches the clicks meant for the window beneath it.
+                // catches the clicks meant for the window beneath it. While the pointer is hidden
+                // the bar stays clickable, so the double-click that brings the pointer back
+                // reaches it.
                 this._frmLineReaderForm.MakeFormClickThroughAble();
                 this._frmLineReaderForm.MakeFormClickable();
-                this._frmLineReaderForm.MakeFormClickThroughAble();
+                if (!AppObjectGeneral.AppCurrentContext.GetInstance().MouseCursorDisabled)
+                {
+                    this._frmLineReaderForm.MakeFormClickThroughAble();
+                }
 
                 // This runs after the Unchanged fields are stored, so those fields keep the raw
                 // hook values while _iLastMouseX/Y hold the corrected ones.
@@ -1221,7 +1226,7 @@ namespace GarmeDor.LineReader
                     PrimaryProjects.AppPrimaryCurrentContext.GetInstance().MouseAndKeyBoardHook.OnMouseActivity -= new MouseEventHandler(this.MouseAndKeyBoardHook_OnMouseActivityLineReader);
                     AppObjectGeneral.AppCurrentContext.GetInstance().MouseTrappedLineReader = false;
 
-                    if (this._frmHelperLine != null &&  !this._frmLineReaderForm.IsDisposed)
+                    if (this._frmLineReaderForm != null && !this._frmLineReaderForm.IsDisposed)
                     {
                         this._frmLineReaderForm.Visible = false;
                     }

@@ -13,7 +13,7 @@ namespace GarmeDor.LineReader
         private AppDefs.READING_CURSOR_STATE _readingCursorState;
         private AppDefs.WHEN_CURSOR_AT_THE_BOTTOM _whenCursorAtTheBottom;
         private bool _whenSmallLineHeightRemainTransparent;
-        private void activateLineReaderToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void activateLineReaderToolStripMenuItem_Click(object sender, EventArgs e) { ucStart_ClickedUp(null, null, null); }
         private void exitToolStripMenuItem_Click(object sender, EventArgs e) { }
         private void frmMain_Activated(object sender, EventArgs e) { }
         private void frmMain_Deactivate(object sender, EventArgs e) { }
@@ -25,7 +25,7 @@ namespace GarmeDor.LineReader
         private void reminderToolStripMenuItem_Click(object sender, EventArgs e) { }
         private void runOnStartupToolStripMenuItem_Click(object sender, EventArgs e) { }
         private void showToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void stopLineReaderToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void stopLineReaderToolStripMenuItem_Click(object sender, EventArgs e) { ucStop_ClickedUp(null, null, null); }
         private void textToolStripMenuItem_Click(object sender, EventArgs e) { }
         private void ucSettings_ClickedUp(object sender, EventArgs e, object extra) { }
 

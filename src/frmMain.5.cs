@@ -42,6 +42,7 @@ namespace GarmeDor.LineReader
         {
             // Stop
             FormLineReaderSetup.RemoveMultiLines();
+            lineReaderSetup.StopLineReader();
             lineReaderSetup.LineReaderForm.Visible = false;
             lineReaderSetup.LineReaderForm.ApplyPropertiesOnce(_iLastMouseX, _iLastMouseY);
             lineReaderSetup.LineReaderForm.BringToFront();
