@@ -230,7 +230,11 @@ namespace GarmeDor.LineReader
             this.FormBorderStyle = this._enumFormFormBorderStyle;
             this.ShowInTaskbar = false;
             this.TopMost = true;
-            this.TopLevel = true;
+            // Setting TopLevel again on Mono shows a hidden bar, so it is set only when it changes.
+            if (!this.TopLevel)
+            {
+                this.TopLevel = true;
+            }
             this.BringToFront();
 
             //true if ActiveLicenseKey.Equals(string.Empty)
