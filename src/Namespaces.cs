@@ -6,6 +6,7 @@ namespace GarmeDor.ApplicationPrimaryGeneral { }
 namespace GarmeDor.ApplicationPrimaryOperations { }
 namespace GarmeDor.ApplicationPrimaryUserControls { }
 namespace GarmeDor.ApplicationPrimaryWrapper { }
+namespace GarmeDor.ApplicationWrapper { }
 namespace GarmeDor.DevelopmentProcedures.SearchAndReplace { }
 namespace GarmeDor.GeneralClasses { }
 namespace GarmeDor.GeneralUtilities { }

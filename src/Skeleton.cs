@@ -15,12 +15,6 @@ namespace GarmeDor.PrimaryProjects
         public static void setUpKeyInterception() { }
         public static void unSetUpInterception() { }
     }
-    public static class Outline
-    {
-        public static void Show(Point p, Size s) { }
-        public static void Hide() { }
-        public static void Resize(Size s) { }
-    }
 }
 namespace GarmeDor.AppObjectOperations
 {
@@ -35,32 +29,6 @@ namespace AppObjectOperations
 {
     public class AppSettingsOperations : GarmeDor.AppObjectOperations.AppSettingsOperations { }
 }
-namespace GarmeDor.ApplicationWrapper
-{
-    public class AppShape
-    {
-        public static implicit operator global::ApplicationWrapper.AppShape(AppShape s) { return null; }
-        public static implicit operator AppShape(global::ApplicationWrapper.AppShape s) { return null; }
-    }
-}
-namespace ApplicationWrapper
-{
-    public class AppShape
-    {
-        public int CornerLocationX, CornerLocationY;
-        public List<string> ExcludeRegionKeys = new List<string>();
-        public string FileName, FullFilePath, ShapeName;
-        public Point Location;
-        public bool NeedsRegionForCorner;
-        public Dictionary<string, object> Points = new Dictionary<string, object>();
-        public Size Size;
-    }
-    public class AppEllipse
-    {
-        public Color BackColor;
-        public Rectangle ContainingRectangle;
-    }
-}
 namespace GarmeDor.LineReader.Operations
 {
     public class AppLicenseOperations
@@ -72,10 +40,6 @@ namespace GarmeDor.LineReader.Operations
         public string CheckLicenseExtendedW(string k) { return ""; }
         public string CheckLicenseExtendedW1(string k) { return ""; }
     }
-}
-namespace GarmeDor.LineReader.Operations.AppColorOperations
-{
-    public class HSL { public double H, S, L; }
 }
 namespace Window_Library.WindowLibrary
 {
@@ -89,26 +53,9 @@ namespace Window_Library.WindowLibrary
 }
 namespace GarmeDor.LineReader.UserControls
 {
-    public class ucColorWheelPicker : UserControl
-    {
-        public int Alpha; public event System.EventHandler AlphaChanged; public string Caption; public Color Color;
-        public DockStyle DockStyleGetSet { set { } }
-        public event System.EventHandler GetColorClick;
-        public GarmeDor.LineReader.Operations.AppColorOperations.HSL GetHSLColor { set { } }
-        public Color GetRGBColor { set { } }
-    }
-    public class ucVerticalColorSlider : UserControl
-    {
-        public enum eDrawStyle { Hue }
-        public eDrawStyle DrawStyle;
-        public GarmeDor.LineReader.Operations.AppColorOperations.HSL HSL;
-        public Color RGB;
-        public new event EventHandler Scroll;
-    }
 }
 namespace GarmeDor.LineReader
 {
-    public class ColorHandler { public struct RGB { } public struct HSV { } }
     public class frmSnapshots : AppGeneralForm
     {
         public frmSnapshots(frmMain m, AppDefs.SNAPSHOT_BEHAVIOR_MODE mode) { }
@@ -116,11 +63,6 @@ namespace GarmeDor.LineReader
         public void SelectAnotherColorFilter(int i) { }
         public void btnSwitchLineReaderSnapshots_Click(object sender, EventArgs e) { }
         public void btnSwitchScreenSnapshots_Click(object sender, EventArgs e) { }
-    }
-    public class frmShowShapes : AppGeneralForm
-    {
-        public frmShowShapes(frmMain m) { }
-        public void InitializeForm() { }
     }
     public class frmTopMenuItems : AppGeneralForm
     {

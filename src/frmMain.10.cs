@@ -106,12 +106,12 @@ namespace GarmeDor.LineReader
 
         private void addEllipseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.ELLIPSE_EMPTY_RED);
+            IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.ELLIPSE_FULL_RED);
         }
 
         private void addEmptyEllipseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.ELLIPSE_FULL_RED);
+            IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.ELLIPSE_EMPTY_RED);
         }
 
         private void addRectangleToolStripMenuItem_Click(object sender, EventArgs e)

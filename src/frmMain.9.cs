@@ -305,7 +305,7 @@ namespace GarmeDor.LineReader
                                     System.Drawing.Point location,
                                     AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE shapeType,
                                     AppDefs.PREDEFINED_SHAPE predefinedShape,
-                                    ApplicationWrapper.AppShape customShape)
+                                    global::ApplicationWrapper.AppShape customShape)
         {
             this.AddShapeToScene(originalReferencePoint, color, size, location, shapeType, predefinedShape, customShape, null);
         }
@@ -316,7 +316,7 @@ namespace GarmeDor.LineReader
                                         System.Drawing.Point location,
                                         AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE shapeType,
                                         AppDefs.PREDEFINED_SHAPE predefinedShape,
-                                        ApplicationWrapper.AppShape customShape,
+                                        global::ApplicationWrapper.AppShape customShape,
                                         frmElementDragger propertySupplier)
         {
             // Drops null and disposed shapes first, so a shape the user has already closed does
@@ -393,7 +393,7 @@ namespace GarmeDor.LineReader
                 return;
             }
 
-            dragger.BackColor = color;
+            dragger.SetBackgroundColor(color);
             dragger.PictureBox1.Visible = true;
             dragger.BringToFront();
             // Location is set after Show and InitializeForm, so it is the last positional change

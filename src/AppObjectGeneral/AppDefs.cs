@@ -286,6 +286,9 @@ namespace GarmeDor.AppObjectGeneral
         public static int ERROR_GUI_COULD_NOT_SAVE_PROFILE_UNDER_SPECIFIED_NAME = 1049;
         public static string ERROR_GUI_COULD_NOT_SAVE_PROFILE_UNDER_SPECIFIED_NAME_DETAILS = "Could not save profile under specified name.";
         public static string ERROR_GUI_COULD_NOT_SAVE_PROFILE_UNDER_SPECIFIED_NAME_TEXT = "Could not save profile under specified name.";
+        public static int ERROR_GUI_COULD_NOT_SAVE_SHAPE_TO_SHAPE_FILE = 1098;
+        public static string ERROR_GUI_COULD_NOT_SAVE_SHAPE_TO_SHAPE_FILE_DETAILS = "Could not save shape to shape file.";
+        public static string ERROR_GUI_COULD_NOT_SAVE_SHAPE_TO_SHAPE_FILE_TEXT = "Could not save shape to shape file.";
         public static int ERROR_GUI_COULD_NOT_SET_BACKGROUND_IMAGE = 1050;
         public static string ERROR_GUI_COULD_NOT_SET_BACKGROUND_IMAGE_DETAILS = "Could not set background image.";
         public static string ERROR_GUI_COULD_NOT_SET_BACKGROUND_IMAGE_TEXT = "Could not set background image.";
