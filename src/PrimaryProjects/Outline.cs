@@ -75,7 +75,7 @@ namespace GarmeDor.PrimaryProjects
                 this.StartPosition = FormStartPosition.Manual;
                 this.ShowInTaskbar = false;
                 this.TopMost = true;
-                this.BackColor = Color.Black;
+                this.BackColor = SystemColors.Highlight;
                 this.MinimumSize = new Size(1, 1);
             }
 
