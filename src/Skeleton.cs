@@ -135,22 +135,6 @@ namespace GarmeDor.LineReader
         public bool InitializeForm() { return true; }
         public void MouseActivity(object sender, MouseEventArgs e) { }
     }
-    public class frmHighlighterForm : AppGeneralForm
-    {
-        public frmHighlighterForm(AppHighlighterInfo i) { }
-        public static Size DisplaySize() { return Screen.PrimaryScreen.Bounds.Size; }
-        public void RedrawHighLighterForm() { }
-        public Point LastMouseXY;
-        public void MakeFormClickThroughAble() { }
-        public void MakeFormClickable() { }
-        public void ClearBackgroundImage() { }
-    }
-    public partial class AppHighlighterInfo
-    {
-        AppDefs.CURRENT_HIGHLIGHTER_BRUSH_TYPE _currentHighLighterBrushType;
-        AppDefs.CURRENT_HIGHLIGHTER_COLOR_PANEL _currentHighLighterColorPanel;
-        AppDefs.HIGHLIGHTER_MARKS_STATE _highlighterMarksState;
-    }
     public class frmCalibrateLineAndMouseCursor : AppGeneralForm { public frmMain FrmMain; }
     public class frmSupport : AppGeneralForm { public bool InitializeForm() { return true; } }
     public class frmFirstTimeRun : AppGeneralForm { }
