@@ -299,13 +299,13 @@ namespace GarmeDor.LineReader
         }
 
         /// <summary>
-        /// Drops the drawn image; the next redraw draws the marks that are left.
+        /// Drops the drawn image; the next redraw draws the marks that are left. The image is not
+        /// disposed here, because this is also called from the main form's thread while the
+        /// overlay's own thread may still be painting it.
         /// </summary>
         public void ClearBackgroundImage()
         {
-            Image oldImage = this.BackgroundImage;
             this.BackgroundImage = null;
-            if (oldImage != null) oldImage.Dispose();
             this.Invalidate();
         }
 

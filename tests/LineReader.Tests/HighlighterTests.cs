@@ -1,0 +1,203 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GarmeDor.AppObjectGeneral;
+using GarmeDor.PrimaryProjects;
+using Xunit;
+
+namespace GarmeDor.LineReader.Tests
+{
+    /// <summary>
+    /// The highlighter as the user drives it: the tray's Highlighter Start/Stop and Highlighter
+    /// Actions, pointer moves and clicks through the mouse hook, and the overlay's drawing.
+    /// </summary>
+    public class HighlighterTests
+    {
+        private static void ClickMenu(frmMain main, string name)
+        {
+            ToolStripMenuItem item = (ToolStripMenuItem)typeof(frmMain).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+            item.PerformClick();
+        }
+
+        /// <summary>
+        /// Puts the pointer there too, so the hook's own reading of the pointer agrees with it.
+        /// </summary>
+        private static void Poll(int x, int y, MouseButtons buttons)
+        {
+            Cursor.Position = new Point(x, y);
+            AppPrimaryCurrentContext.GetInstance().MouseAndKeyBoardHook.Poll(new Point(x, y), buttons);
+        }
+
+        /// <summary>The recorded points, group by group.</summary>
+        private static List<List<Point>> Marks(frmMain main)
+        {
+            lock (main.HighLighterInfo.ListOfObjectsToDrawLock)
+            {
+                return main.HighLighterInfo.ListOfObjectsToDraw.Values
+                    .Select(g => g.Select(o => (Point)((AppGenericObject)o).Object2).ToList()).ToList();
+            }
+        }
+
+        /// <summary>The colour the overlay shows at a point, read on the overlay's own thread.</summary>
+        private static Color OverlayPixel(frmMain main, Point point)
+        {
+            Form overlay = (Form)typeof(AppHighlighterInfo).GetField("_highLighterForm", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main.HighLighterInfo);
+            Color color = Color.Empty;
+            overlay.Invoke(new MethodInvoker(() =>
+            {
+                Bitmap image = overlay.BackgroundImage as Bitmap;
+                color = image == null ? overlay.BackColor : image.GetPixel(point.X, point.Y);
+                if (color.A == 0) color = overlay.BackColor;
+            }));
+            return color;
+        }
+
+        /// <summary>Selects a mode from the tray, starts the highlighter, runs the test and stops it.</summary>
+        private static void WithHighlighter(string modeMenuItem, Action<frmMain> test)
+        {
+            TestApp.Run(main =>
+            {
+                ClickMenu(main, modeMenuItem);
+                ClickMenu(main, "highlighterStartToolStripMenuItem");
+            });
+            TestApp.Wait(300);
+            try
+            {
+                test(TestApp.Main);
+            }
+            finally
+            {
+                TestApp.Run(main =>
+                {
+                    ClickMenu(main, "highlighterStopToolStripMenuItem");
+                    ClickMenu(main, "highlighterMarksWhenMouseIsNotClickedToolStripMenuItem");
+                });
+            }
+        }
+
+        [Fact]
+        public void WhenNotClickedEveryMoveLeavesAMarkThatTheOverlayDrawsUntilStop()
+        {
+            List<List<Point>> marks = null, afterStop = null;
+            Color drawn = Color.Empty, colour = Color.Empty, afterStopDrawn = Color.Empty;
+            WithHighlighter("highlighterMarksWhenMouseIsNotClickedToolStripMenuItem", main =>
+            {
+                TestApp.Run(m => Poll(301, 302, MouseButtons.None));
+                TestApp.Wait(300);
+                marks = Marks(main);
+                drawn = OverlayPixel(main, new Point(301, 302));
+                colour = main.HighLighterInfo.CurrentHighlighterColor;
+            });
+            TestApp.Run(m => Poll(331, 332, MouseButtons.None));
+            TestApp.Wait(800);
+            afterStop = Marks(TestApp.Main);
+            afterStopDrawn = OverlayPixel(TestApp.Main, new Point(301, 302));
+
+            Assert.Equal(new Point(301, 302), marks.Single().Single());
+            Assert.Equal(colour.ToArgb(), drawn.ToArgb());
+            Assert.Empty(afterStop);
+            Assert.NotEqual(colour.ToArgb(), afterStopDrawn.ToArgb());
+        }
+
+        [Fact]
+        public void WhenClickedAStrokeRunsFromOneClickToTheNext()
+        {
+            WithHighlighter("highlighterMarksWhenMouseIsClickedToolStripMenuItem", main =>
+            {
+                List<List<Point>> before = null, during = null, after = null;
+                TestApp.Run(m =>
+                {
+                    Poll(101, 101, MouseButtons.None);
+                    before = Marks(m);
+                    Poll(101, 101, MouseButtons.Left);
+                    Poll(101, 101, MouseButtons.None);
+                    Poll(121, 111, MouseButtons.None);
+                    Poll(141, 121, MouseButtons.None);
+                    during = Marks(m);
+                    Poll(141, 121, MouseButtons.Left);
+                    Poll(141, 121, MouseButtons.None);
+                    Poll(181, 141, MouseButtons.None);
+                    after = Marks(m);
+                });
+                Assert.Empty(before);
+                Assert.Equal(new[] { new Point(101, 101), new Point(121, 111), new Point(141, 121) }, during.Single());
+                Assert.Equal(during.Single(), after.Single());
+            });
+        }
+
+        [Fact]
+        public void ByKeyCombinationMovesMarkOnlyWhileTheKeyHasSwitchedMarkingOn()
+        {
+            WithHighlighter("highlighterMarksWhenUsingKeyCombinationToolStripMenuItem", main =>
+            {
+                List<List<Point>> before = null, during = null;
+                TestApp.Run(m =>
+                {
+                    Poll(201, 201, MouseButtons.None);
+                    before = Marks(m);
+                    m.ToggleIsDown();
+                    Poll(211, 201, MouseButtons.None);
+                    Poll(221, 201, MouseButtons.None);
+                    during = Marks(m);
+                    m.ToggleIsDown();
+                });
+                Assert.Empty(before);
+                Assert.Equal(2, during.SelectMany(g => g).Count());
+            });
+        }
+
+        [Fact]
+        public void ARightClickClearsTheMarksOnlyWhenTheOverlayIsClickThrough()
+        {
+            WithHighlighter("highlighterMarksWhenMouseIsNotClickedToolStripMenuItem", main =>
+            {
+                List<List<Point>> clickAware = null, clickThrough = null;
+                Color drawn = Color.Empty;
+                TestApp.Run(m =>
+                {
+                    Assert.Equal(1, AppCurrentContext.GetInstance().HIGHLIGHTERCLICKTHROUGH1OR2);
+                    Poll(401, 401, MouseButtons.None);
+                    Poll(421, 401, MouseButtons.Right);
+                    clickAware = Marks(m);
+                    Poll(421, 401, MouseButtons.None);
+                    m.EatClicks();
+                    Poll(441, 401, MouseButtons.Right);
+                    clickThrough = Marks(m);
+                });
+                TestApp.Wait(800);
+                drawn = OverlayPixel(main, new Point(401, 401));
+                TestApp.Run(m => m.EatClicks());
+
+                // In this mode the right-click's own point is marked after the marks are cleared.
+                Assert.Contains(new Point(401, 401), clickAware.SelectMany(g => g));
+                Assert.Equal(new Point(441, 401), clickThrough.Single().Single());
+                Assert.NotEqual(main.HighLighterInfo.CurrentHighlighterColor.ToArgb(), drawn.ToArgb());
+            });
+        }
+
+        [Fact]
+        public void OnlyTheNewestMaxMarkGroupsStay()
+        {
+            WithHighlighter("highlighterMarksWhenMouseIsNotClickedToolStripMenuItem", main =>
+            {
+                TestApp.Run(m =>
+                {
+                    m.CallCommandOnHighlighter("CHANGE_HOW_MANY_SHAPES", 3);
+                    for (int i = 0; i < 5; i++) Poll(501 + i * 40, 501, MouseButtons.None);
+                });
+                TestApp.Wait(300);
+                List<List<Point>> marks = Marks(main);
+                Color newest = OverlayPixel(main, new Point(661, 501));
+                Color oldest = OverlayPixel(main, new Point(501, 501));
+                TestApp.Run(m => m.CallCommandOnHighlighter("CHANGE_HOW_MANY_SHAPES", 1));
+
+                Assert.Equal(new[] { 581, 621, 661 }, marks.Select(g => g.Single().X).OrderBy(x => x));
+                Assert.Equal(main.HighLighterInfo.CurrentHighlighterColor.ToArgb(), newest.ToArgb());
+                Assert.NotEqual(main.HighLighterInfo.CurrentHighlighterColor.ToArgb(), oldest.ToArgb());
+            });
+        }
+    }
+}
