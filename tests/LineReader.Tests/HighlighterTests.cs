@@ -179,6 +179,23 @@ namespace GarmeDor.LineReader.Tests
         }
 
         [Fact]
+        public void ClearAllMarksEmptiesTheOverlay()
+        {
+            WithHighlighter("highlighterMarksWhenMouseIsNotClickedToolStripMenuItem", main =>
+            {
+                TestApp.Run(m => Poll(351, 351, MouseButtons.None));
+                TestApp.Wait(300);
+                Color before = OverlayPixel(main, new Point(351, 351));
+                TestApp.Run(m => m.CallCommandOnHighlighter("CLEAR", null));
+                TestApp.Wait(300);
+
+                Assert.Equal(main.HighLighterInfo.CurrentHighlighterColor.ToArgb(), before.ToArgb());
+                Assert.Empty(Marks(main));
+                Assert.NotEqual(before.ToArgb(), OverlayPixel(main, new Point(351, 351)).ToArgb());
+            });
+        }
+
+        [Fact]
         public void OnlyTheNewestMaxMarkGroupsStay()
         {
             WithHighlighter("highlighterMarksWhenMouseIsNotClickedToolStripMenuItem", main =>
