@@ -102,12 +102,16 @@ namespace GarmeDor.LineReader
         /// </summary>
         public void RedrawHighLighterForm()
         {
+            // The hints go all together once the oldest has been shown long enough.
+            if (ExtraObjectsExpired() == true)
+            {
+                _highlighterInfo.ClearExtraObjectsToDraw();
+            }
+
             Size size = DisplaySize();
             Bitmap bmp = new Bitmap(size.Width, size.Height);
             Graphics g = Graphics.FromImage(bmp);
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-
-            bool bExtraObjectsExpired = false;
 
             lock (_highlighterInfo.ListOfObjectsToDrawLock)
             {
@@ -142,11 +146,6 @@ namespace GarmeDor.LineReader
                     AppGenericObject text = extraObject as AppGenericObject;
                     if (text == null) continue;
 
-                    if (DateTime.Now.Subtract((DateTime)text.Object2).TotalSeconds > EXTRA_OBJECTS_SHOWN_SECONDS)
-                    {
-                        bExtraObjectsExpired = true;
-                    }
-
                     using (SolidBrush textBrush = new SolidBrush(_highlighterInfo.CurrentHighlighterColor))
                     {
                         g.DrawString(Convert.ToString(text.Object1), this.Font, textBrush, Convert.ToInt32(text.Object3), Convert.ToInt32(text.Object4));
@@ -164,13 +163,26 @@ namespace GarmeDor.LineReader
             Image oldImage = this.BackgroundImage;
             this.BackgroundImage = bmp;
             if (oldImage != null) oldImage.Dispose();
+        }
 
-            // The hints go all together once the oldest has been shown long enough; they are
-            // gone from the next drawing.
-            if (bExtraObjectsExpired == true)
+        /// <summary>
+        /// A hint text holds Object1 the text, Object2 the time it was added, Object3 x and
+        /// Object4 y.
+        /// </summary>
+        private bool ExtraObjectsExpired()
+        {
+            lock (_highlighterInfo.ListOfObjectsToDrawLock)
             {
-                _highlighterInfo.ClearExtraObjectsToDraw();
+                foreach (object extraObject in _highlighterInfo.ListOfExtraObjectsToDraw)
+                {
+                    AppGenericObject text = extraObject as AppGenericObject;
+                    if (text != null && DateTime.Now.Subtract((DateTime)text.Object2).TotalSeconds > EXTRA_OBJECTS_SHOWN_SECONDS)
+                    {
+                        return true;
+                    }
+                }
             }
+            return false;
         }
 
         private static DateTime GroupStartTime(List<object> group)
