@@ -105,7 +105,7 @@ namespace GarmeDor.LineReader
 
                 // This will make the main form invoke a delegate back in the main UI thread
                 // Using a dlg is a threadsafe way to interact with a windows form
-                _frmMain.Invoke(_frmMain._dlgDelegateCheckVersion, new object[] { error, "ERROR", String.Empty, null });
+                _frmMain.Invoke(_frmMain._dlgDelegateReadTextHelper, new object[] { error, "ERROR", String.Empty, null });
             }
             finally
             {

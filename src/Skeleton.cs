@@ -154,30 +154,4 @@ namespace GarmeDor.LineReader
     public class frmCalibrateLineAndMouseCursor : AppGeneralForm { public frmMain FrmMain; }
     public class frmSupport : AppGeneralForm { public bool InitializeForm() { return true; } }
     public class frmFirstTimeRun : AppGeneralForm { }
-    public class frmReadTxtSettings : AppGeneralForm
-    {
-        public Button BtnCursorBlockerColor = new Button(), BtnCursorColor = new Button(), BtnOverlineColor = new Button(), BtnRestOfWindowColor = new Button(), BtnUnderlineColor = new Button();
-        public void CallBtnStart_Click() { }
-        public void Call_BtnCursorSpeedMillisecondsMinus_Click() { }
-        public void Call_BtnCursorSpeedMillisecondsMinus_Click(int i) { }
-        public void Call_BtnCursorSpeedMillisecondsPlus_Click() { }
-        public void Call_BtnCursorSpeedMillisecondsPlus_Click(int i) { }
-        public void Call_BtnCursorSpeedMinus_Click() { }
-        public void Call_BtnCursorSpeedMinus_Click(int i) { }
-        public void Call_BtnCursorSpeedPlus_Click() { }
-        public void Call_BtnCursorSpeedPlus_Click(int i) { }
-        public void ChangeWidthAndHeightForUnderliner() { }
-        public void CheckBoxCoverChanged() { }
-        public CheckBox ChkBottomCover = new CheckBox(), ChkLeftCover = new CheckBox(), ChkOverlineActive = new CheckBox(), ChkRightCover = new CheckBox(), ChkShowGridWhilePositioning = new CheckBox();
-        public Size CursorFormBlockerSize, CursorFormSize, UnderlinerSize;
-        public frmMain FrmMain;
-        public bool InitializeForm() { return true; }
-        public bool IsReadingStarted() { return false; }
-        public Label LblCursorSpeedMillisecondsValue = new Label(), LblCursorSpeedValue = new Label(), LblLineReaderHeightValue = new Label(), LblLineReaderWidthValue = new Label();
-        public RadioButton RdoCursorBottomOriginalStart = new RadioButton(), RdoCursorBottomXY = new RadioButton(), RdoCursorsBottomStop = new RadioButton(), RdoNoCursor = new RadioButton(), RdoReadTextBlockerCursor = new RadioButton(), RdoVerticalCursor = new RadioButton();
-        public void StartStopReadingText(bool b) { }
-        public void TextLineHeightChanged() { }
-        public TrackBar TrackBarCoverOpacity = new TrackBar(), TrackBarCursorSpeed = new TrackBar(), TrackBarCursorSpeedMilliseconds = new TrackBar(), TrackBarCursorsOpacity = new TrackBar(), TrackLineReaderHeight = new TrackBar(), TrackLineReaderWidth = new TrackBar(), TrackOpacity = new TrackBar(), TrackTextLineHeight = new TrackBar();
-        public NumericUpDown TxtBottomPosition = new NumericUpDown(), TxtCursorBottomGoToPositionX = new NumericUpDown(), TxtCursorBottomGoToPositionY = new NumericUpDown(), TxtGridOffsetX = new NumericUpDown(), TxtGridOffsetY = new NumericUpDown(), TxtGridStepX = new NumericUpDown(), TxtGridStepY = new NumericUpDown();
-    }
 }

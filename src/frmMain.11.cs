@@ -525,6 +525,7 @@ namespace GarmeDor.LineReader {
 			if (ctxUnderliner.SourceControl is frmSmartForm) {
 				frmSmartForm underline = (frmSmartForm) ctxUnderliner.SourceControl;
 				_initialUnderlinerPosition = new Point(underline.Location.X, underline.Location.Y);
+				_initialUnderlinerPositionSet = true;
 			}
 		}
 	    
@@ -744,6 +745,12 @@ namespace GarmeDor.LineReader {
 					}
 					else if (coverState == AppDefs.COVER_STATE.RIGHT) {
 						_readTxtSettings.ChkRightCover.Checked = state;                        
+					}
+					else if (coverState == AppDefs.COVER_STATE.SHOW_ALL) {
+						_readTxtSettings.ChkOverlineActive.Checked = state;
+						_readTxtSettings.ChkBottomCover.Checked = state;
+						_readTxtSettings.ChkLeftCover.Checked = state;
+						_readTxtSettings.ChkRightCover.Checked = state;
 					}
 					_readTxtSettings.CheckBoxCoverChanged();
 				}

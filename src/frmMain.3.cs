@@ -50,7 +50,7 @@ namespace GarmeDor.LineReader
             _topCoverPresent = false;
             _bottomCoverPresent = false;
 
-            _coverFormsOpacity = 1;
+            _coverFormsOpacity = 100;
 
             _underlinerColor = Color.Red;
             _overlinerColor = Color.Red;

@@ -2410,10 +2410,8 @@ namespace GarmeDor.LineReader
 					_readTxtSettings.TxtGridOffsetY.Value = _readTxtSettings.TxtGridOffsetY.Minimum;
 				else
 					_readTxtSettings.TxtGridOffsetY.Value = (decimal)GarmeDor.AppObjectGeneral.AppCurrentContext.GetInstance().READ_TEXT_GRID_OFFSET_Y;
+			}
 				
-				// Everything from here to the end runs only while the read-text settings form
-				// exists. Without it, the cursor state, speeds, covers, bottom action and colours
-				// are not applied, and neither is UnderlinerAndCoverColorChanged.
 				if(GarmeDor.AppObjectGeneral.AppCurrentContext.GetInstance().READ_TEXT_CURSOR_TYPE == "NO_CURSOR") {
 					_readingCursorState = GarmeDor.AppObjectGeneral.AppDefs.READING_CURSOR_STATE.NO_CURSOR;
 				}
@@ -2521,10 +2519,12 @@ namespace GarmeDor.LineReader
 				bool blleftCoverPresent = _leftCoverPresent;
 				bool blrightCoverPresent = _rightCoverPresent;
 				
-				_readTxtSettings.ChkOverlineActive.Checked = bltopCoverPresent;
-				_readTxtSettings.ChkBottomCover.Checked = blbottomCoverPresent;
-				_readTxtSettings.ChkLeftCover.Checked = blleftCoverPresent;
-				_readTxtSettings.ChkRightCover.Checked = blrightCoverPresent;
+				if(_readTxtSettings != null && !_readTxtSettings.IsDisposed) {
+					_readTxtSettings.ChkOverlineActive.Checked = bltopCoverPresent;
+					_readTxtSettings.ChkBottomCover.Checked = blbottomCoverPresent;
+					_readTxtSettings.ChkLeftCover.Checked = blleftCoverPresent;
+					_readTxtSettings.ChkRightCover.Checked = blrightCoverPresent;
+				}
 				
 				_topCoverPresent = bltopCoverPresent;
 				_bottomCoverPresent = blbottomCoverPresent;
@@ -2648,7 +2648,6 @@ namespace GarmeDor.LineReader
 				// Runs after all five colour fields are set, so the repaint uses the full loaded
 				// set.
 				UnderlinerAndCoverColorChanged();
-			}
 		}
 	}
 }

@@ -424,10 +424,10 @@ namespace GarmeDor.LineReader
         private frmTransparentViewer _gridForm = null;
 
         /// <summary>
-        /// Form.Opacity takes a double from 0.0 to 1.0, so 0.90 leaves the covers slightly
-        /// see-through. Values outside that range are clamped by Windows Forms.
+        /// A percentage, as the layout file keeps it and the settings track bar shows it; the
+        /// covers get it divided by 100, so 90 leaves them slightly see-through.
         /// </summary>
-        private double _coverFormsOpacity = 0.90;
+        private double _coverFormsOpacity = 90;
 
         private frmSmartForm _bottomForm = null;
         private frmSmartForm _cursorForm = null;
