@@ -109,14 +109,6 @@ namespace GarmeDor.LineReader.UserControls
 namespace GarmeDor.LineReader
 {
     public class ColorHandler { public struct RGB { } public struct HSV { } }
-    public class frmSnapshots : AppGeneralForm
-    {
-        public frmSnapshots(frmMain m, AppDefs.SNAPSHOT_BEHAVIOR_MODE mode) { }
-        public bool InitializeForm() { return true; }
-        public void SelectAnotherColorFilter(int i) { }
-        public void btnSwitchLineReaderSnapshots_Click(object sender, EventArgs e) { }
-        public void btnSwitchScreenSnapshots_Click(object sender, EventArgs e) { }
-    }
     public class frmShowShapes : AppGeneralForm
     {
         public frmShowShapes(frmMain m) { }
@@ -129,12 +121,6 @@ namespace GarmeDor.LineReader
     }
     public class frmTests : AppGeneralForm { }
     public class frmShowBackgroundImage : AppGeneralForm { }
-    public class frmMagnifierForm : AppGeneralForm
-    {
-        public frmMagnifierForm(frmMain m) { }
-        public bool InitializeForm() { return true; }
-        public void MouseActivity(object sender, MouseEventArgs e) { }
-    }
     public class frmHighlighterForm : AppGeneralForm
     {
         public frmHighlighterForm(AppHighlighterInfo i) { }

@@ -244,6 +244,7 @@ namespace GarmeDor.LineReader
                 else
                 {
                     snapshotControlForm = new frmSnapshots(this, AppDefs.SNAPSHOT_BEHAVIOR_MODE.FORMSPECIFIC);
+                    snapshotControlForm.InitializeForm();
                     snapshotControlForm.Show();
                 }
             } 
@@ -273,6 +274,7 @@ namespace GarmeDor.LineReader
                 else
                 {
                     snapshotControlForm = new frmSnapshots(this, AppDefs.SNAPSHOT_BEHAVIOR_MODE.SCREENSPECIFIC);
+                    snapshotControlForm.InitializeForm();
                     snapshotControlForm.Show();
                 }
             } 

@@ -81,6 +81,7 @@ namespace GarmeDor.LineReader
                         else
                         {
                             this.snapshotControlForm = new frmSnapshots(this, AppDefs.SNAPSHOT_BEHAVIOR_MODE.SNAPSHOT_BEHAVIOR_MODE_NORMAL);
+                            this.snapshotControlForm.InitializeForm();
                             this.snapshotControlForm.Show();
                         }
                     }

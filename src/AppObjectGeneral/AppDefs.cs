@@ -38,7 +38,7 @@ namespace GarmeDor.AppObjectGeneral
         public static string A_R_W_P = WEB_SITE + "/register";
         public static string APPLICATION_MOVIES_PAGE = WEB_SITE + "/movies";
 
-        public static string CLICK_LEFT_MOUSE_BUTTON = "Click the left mouse button to set the start point";
+        public static string CLICK_LEFT_MOUSE_BUTTON = "Click And Drag Left Mouse Button";
         public static Color COLORS_VIEWER_WINDOW_GRADIENT_TOP_MARGIN = Color.White;
         public static Color COLORS_VIEWER_WINDOW_GRADIENT_BOTTOM_MARGIN = Color.LightSteelBlue;
 
