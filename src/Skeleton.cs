@@ -43,14 +43,6 @@ namespace GarmeDor.LineReader.Operations
 }
 namespace GarmeDor.LineReader
 {
-    public class frmSnapshots : AppGeneralForm
-    {
-        public frmSnapshots(frmMain m, AppDefs.SNAPSHOT_BEHAVIOR_MODE mode) { }
-        public bool InitializeForm() { return true; }
-        public void SelectAnotherColorFilter(int i) { }
-        public void btnSwitchLineReaderSnapshots_Click(object sender, EventArgs e) { }
-        public void btnSwitchScreenSnapshots_Click(object sender, EventArgs e) { }
-    }
     public class frmTopMenuItems : AppGeneralForm
     {
         public frmMain FormMain;
@@ -58,12 +50,6 @@ namespace GarmeDor.LineReader
     }
     public class frmTests : AppGeneralForm { }
     public class frmShowBackgroundImage : AppGeneralForm { }
-    public class frmMagnifierForm : AppGeneralForm
-    {
-        public frmMagnifierForm(frmMain m) { }
-        public bool InitializeForm() { return true; }
-        public void MouseActivity(object sender, MouseEventArgs e) { }
-    }
     public class frmSupport : AppGeneralForm { public bool InitializeForm() { return true; } }
     public class frmFirstTimeRun : AppGeneralForm { }
 }
