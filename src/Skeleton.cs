@@ -61,18 +61,6 @@ namespace ApplicationWrapper
         public Rectangle ContainingRectangle;
     }
 }
-namespace GarmeDor.LineReader.Operations
-{
-    public class AppLicenseOperations
-    {
-        public AppError Error = new AppError();
-        public bool CheckLicense(string k) { return false; }
-        public string CheckLicenseExtendedR(string k) { return ""; }
-        public string CheckLicenseExtendedR1(string k) { return ""; }
-        public string CheckLicenseExtendedW(string k) { return ""; }
-        public string CheckLicenseExtendedW1(string k) { return ""; }
-    }
-}
 namespace GarmeDor.LineReader.Operations.AppColorOperations
 {
     public class HSL { public double H, S, L; }
@@ -128,7 +116,6 @@ namespace GarmeDor.LineReader
         public void HighlighterIsStartedStopped(bool b) { }
     }
     public class frmTests : AppGeneralForm { }
-    public class frmShowBackgroundImage : AppGeneralForm { }
     public class frmMagnifierForm : AppGeneralForm
     {
         public frmMagnifierForm(frmMain m) { }
