@@ -38,8 +38,8 @@ namespace GarmeDor.LineReader
             //--- Entry Point for the arguments -------------------------------
             try
             {
-                // With no arguments, ApplicationStartMode keeps whatever InitializeCurrentContext
-                // gave it. With any argument, it is reset to normal first.
+                // With no arguments, ApplicationStartMode is taken from the saved start mode
+                // below. With any argument, it is reset to normal first.
                 if (argvs.Length > 0)
                 {
                     AppPrimaryCurrentContext.GetInstance().ApplicationStartMode =
@@ -181,9 +181,12 @@ namespace GarmeDor.LineReader
                         {
                             object Val;
                             Val = SettingsHashTable[AppDefs.APPLICATION_SETTINGS_START_UP_MODE];
-                            // This is stored as text only. It is kept separate from
-                            // ApplicationStartMode, which was set from the command line above.
+                            // The saved text decides ApplicationStartMode only when no argument
+                            // set it above: TRAY starts hidden with the tray icon.
                             AppPrimaryCurrentContext.GetInstance().SettingsApplicationStartMode = Convert.ToString(Val);
+                            if (argvs.Length == 0 && AppPrimaryCurrentContext.GetInstance().SettingsApplicationStartMode.ToUpper().Equals("TRAY"))
+                                AppPrimaryCurrentContext.GetInstance().ApplicationStartMode =
+                                    AppPrimaryDefs.APPLICATION_STARTUP_MODE.APPLICATION_STARTUP_MODE_TRAY;
                         }
                         catch
                         {

@@ -761,9 +761,13 @@ namespace GarmeDor.LineReader
 		private void rdoStartOnSystemStartupMinimized_CheckedChanged(object sender, EventArgs e)
 		{
 			// Choosing minimized reacts to the option and then saves application settings at once,
-			// without waiting for the Save button.
-			StartupMinimizedMaximizedOptionChanged();
-			SaveApplicationSettings();
+			// without waiting for the Save button. As with the start-up checkbox, setting the radio
+			// while loading does neither, since the other controls are not loaded yet.
+			if (_bInitialized)
+			{
+				StartupMinimizedMaximizedOptionChanged();
+				SaveApplicationSettings();
+			}
 		}
 	}
 }

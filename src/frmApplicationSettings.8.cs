@@ -48,7 +48,8 @@ namespace GarmeDor.LineReader
 		/// </summary>
 		private void rdoStartOnSystemStartupMaximized_CheckedChanged(object sender, System.EventArgs e)
 		{
-			StartupMinimizedMaximizedOptionChanged();
+			if (_bInitialized)
+				StartupMinimizedMaximizedOptionChanged();
 		}
 
 		private void btnCheckForNewVersionNow_Click(object sender, System.EventArgs e)

@@ -31,11 +31,87 @@ namespace GarmeDor.LineReader
 
         #region Start-up options
 
-        public void CreateShortCutAgainBecauseStartupOptionChanged() { }
+        /// <summary>
+        /// Writes the start-up entry again for the current start mode: the batch file
+        /// APPLICATION_STARTUP_SHORTCUT_NAME_BAT in the start-up folder, which starts this program
+        /// with "tray" or "normal". (A .lnk shortcut needs the Windows shell.)
+        /// </summary>
+        public void CreateShortCutAgainBecauseStartupOptionChanged()
+        {
+            string startupFolder = AppPrimaryCurrentContext.GetInstance().StartUpFolder;
+            try
+            {
+                string mode = "normal";
+                if (AppPrimaryCurrentContext.GetInstance().ApplicationStartMode == AppPrimaryDefs.APPLICATION_STARTUP_MODE.APPLICATION_STARTUP_MODE_TRAY)
+                {
+                    mode = "tray";
+                }
+                System.IO.Directory.CreateDirectory(startupFolder);
+                System.IO.File.WriteAllText(System.IO.Path.Combine(startupFolder, AppPrimaryDefs.APPLICATION_STARTUP_SHORTCUT_NAME_BAT),
+                                  "@start \"\" \"" + Application.ExecutablePath + "\" " + mode + "\r\n");
+            }
+            catch (Exception ex)
+            {
+                error = new AppError(AppPrimaryDefs.ERROR_GUI_COULD_NOT_CREATE_START_UP_SHORTCUT,
+                                     AppPrimaryDefs.ERROR_GUI_COULD_NOT_CREATE_START_UP_SHORTCUT_DETAILS,
+                                     ex.StackTrace + " " + ex.Message,
+                                     AppPrimaryDefs.ERROR_GUI_COULD_NOT_CREATE_START_UP_SHORTCUT_TEXT);
+                error.HandleError(true, false);
+            }
 
-        public void ShowImageAccordingToRunningOnStartUp() { }
+            // As after deleting: the menu text and image show what is in the start-up folder.
+            AppPrimaryCurrentContext.GetInstance().GetStatusOfRunningOnStartUp();
+            ShowStartUpOptionText();
+            ShowImageAccordingToRunningOnStartUp();
+        }
 
-        public void ShowStartUpOptionText() { }
+        /// <summary>
+        /// The tray menu's Start Up Options item gets the image of the state: not run on start-up,
+        /// run minimized, or run in normal state.
+        /// </summary>
+        public void ShowImageAccordingToRunningOnStartUp()
+        {
+            dontRunOnStartupToolStripMenuItem.Image = imgListGeneral2020.Images[57];
+            minimizedToolStripMenuItem.Image = imgListGeneral2020.Images[28];
+            maximizedToolStripMenuItem.Image = imgListGeneral2020.Images[29];
+            if (!AppPrimaryCurrentContext.GetInstance().GetStatusOfRunningOnStartUp())
+            {
+                runOnStartupToolStripMenuItem.Image = dontRunOnStartupToolStripMenuItem.Image;
+            }
+            else if (AppPrimaryCurrentContext.GetInstance().ApplicationStartMode == AppPrimaryDefs.APPLICATION_STARTUP_MODE.MINIMIZED)
+            {
+                runOnStartupToolStripMenuItem.Image = minimizedToolStripMenuItem.Image;
+            }
+            else
+            {
+                runOnStartupToolStripMenuItem.Image = maximizedToolStripMenuItem.Image;
+            }
+        }
+
+        /// <summary>
+        /// The tray menu's Start Up Options item says whether and how the program runs on start-up,
+        /// and the matching choice below it is checked.
+        /// </summary>
+        public void ShowStartUpOptionText()
+        {
+            bool runsOnStartUp = AppPrimaryCurrentContext.GetInstance().GetStatusOfRunningOnStartUp();
+            bool minimized = AppPrimaryCurrentContext.GetInstance().ApplicationStartMode == AppPrimaryDefs.APPLICATION_STARTUP_MODE.MINIMIZED;
+            dontRunOnStartupToolStripMenuItem.Checked = !runsOnStartUp;
+            minimizedToolStripMenuItem.Checked = runsOnStartUp && minimized;
+            maximizedToolStripMenuItem.Checked = runsOnStartUp && !minimized;
+            if (!runsOnStartUp)
+            {
+                runOnStartupToolStripMenuItem.Text = "Start Up Options (Not Running On Startup)";
+            }
+            else if (minimized)
+            {
+                runOnStartupToolStripMenuItem.Text = "Start Up Options (Minimized)";
+            }
+            else
+            {
+                runOnStartupToolStripMenuItem.Text = "Start Up Options (Normal State)";
+            }
+        }
 
         #endregion
     }

@@ -60,6 +60,9 @@ namespace GarmeDor.PrimaryProjects
         public static int ERROR_GUI_COULD_NOT_CREATE_LICENSE_REGISTRY_KEY = 108;
         public static string ERROR_GUI_COULD_NOT_CREATE_LICENSE_REGISTRY_KEY_DETAILS = "Could not create license registry key.";
         public static string ERROR_GUI_COULD_NOT_CREATE_LICENSE_REGISTRY_KEY_TEXT = "Could not create license registry key.";
+        public static int ERROR_GUI_COULD_NOT_CREATE_START_UP_SHORTCUT = 126;
+        public static string ERROR_GUI_COULD_NOT_CREATE_START_UP_SHORTCUT_DETAILS = "Could not create start up shortcut.";
+        public static string ERROR_GUI_COULD_NOT_CREATE_START_UP_SHORTCUT_TEXT = "Could not create start up shortcut.";
         public static int ERROR_GUI_COULD_NOT_DELETE_START_UP_SHORTCUT = 109;
         public static string ERROR_GUI_COULD_NOT_DELETE_START_UP_SHORTCUT_DETAILS = "Could not delete start up shortcut.";
         public static string ERROR_GUI_COULD_NOT_DELETE_START_UP_SHORTCUT_TEXT = "Could not delete start up shortcut.";
