@@ -26,7 +26,7 @@ namespace GarmeDor.AppObjectGeneral
         private AppCurrentContext()
         {
             string workingFolder = AppPrimaryCurrentContext.GetInstance().WorkingFolder;
-            SnapshotsFolder = Path.Combine(workingFolder, "Snapshots");
+            SnapshotsFolder = Path.Combine(workingFolder, "SNAPSHOTS");
             ProfilesFolder = Path.Combine(workingFolder, "Profiles");
             FolderUserDefinedShapes = Path.Combine(workingFolder, "UserDefinedShapes");
         }
