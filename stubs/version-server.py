@@ -36,5 +36,6 @@ class Handler(BaseHTTPRequestHandler):
 
 
 if __name__ == "__main__":
+    server = HTTPServer(("127.0.0.1", PORT), Handler)
     print("serving http://127.0.0.1:%d/version.txt -> %s" % (PORT, VERSION_TEXT), flush=True)
-    HTTPServer(("127.0.0.1", PORT), Handler).serve_forever()
+    server.serve_forever()
