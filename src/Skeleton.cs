@@ -31,15 +31,6 @@ namespace AppObjectOperations
 }
 namespace GarmeDor.LineReader.Operations
 {
-    public class AppLicenseOperations
-    {
-        public AppError Error = new AppError();
-        public bool CheckLicense(string k) { return false; }
-        public string CheckLicenseExtendedR(string k) { return ""; }
-        public string CheckLicenseExtendedR1(string k) { return ""; }
-        public string CheckLicenseExtendedW(string k) { return ""; }
-        public string CheckLicenseExtendedW1(string k) { return ""; }
-    }
 }
 namespace GarmeDor.LineReader
 {
@@ -49,7 +40,6 @@ namespace GarmeDor.LineReader
         public void HighlighterIsStartedStopped(bool b) { }
     }
     public class frmTests : AppGeneralForm { }
-    public class frmShowBackgroundImage : AppGeneralForm { }
     public class frmSupport : AppGeneralForm { public bool InitializeForm() { return true; } }
     public class frmFirstTimeRun : AppGeneralForm { }
 }
