@@ -114,6 +114,10 @@ namespace GarmeDor.LineReader.Tests
             Color green = Color.FromArgb(20, 200, 40);
             Form target = null;
             Point pointer = new Point(650, 150);
+            // A highlighter overlay left by an earlier start would cover the screen here (Mono
+            // draws its transparency-key background), so it is hidden for this test.
+            frmHighlighterForm[] overlays = Application.OpenForms.OfType<frmHighlighterForm>().ToArray();
+            foreach (frmHighlighterForm overlay in overlays) overlay.Invoke(new MethodInvoker(overlay.Hide));
             TestApp.Run(main =>
             {
                 target = new Form();
@@ -156,6 +160,7 @@ namespace GarmeDor.LineReader.Tests
                 target.Close();
             });
 
+            foreach (frmHighlighterForm overlay in overlays) overlay.Invoke(new MethodInvoker(overlay.Show));
             Assert.NotNull(view);
             // The centre of the view is the pointer; the corner lies outside the green window,
             // 58 screen pixels up and left of the pointer.
