@@ -1364,10 +1364,10 @@ namespace GarmeDor.LineReader
                         {
                             AppKeysCurrentContext.GetInstance().ATTACH_DETACH_LINE_READER_CTRL = true;
                         }
-                        AppKeysCurrentContext.GetInstance().ATTACH_DETACH_LINE_READER_CTRL = false;
+                        AppKeysCurrentContext.GetInstance().ATTACH_DETACH_LINE_READER_SHIFT = false;
                         if (StrKey.Contains(AppPrimaryDefs.KEY_DEFINITIONS_SHIFT_IN_SETTINGS))
                         {
-                            AppKeysCurrentContext.GetInstance().ATTACH_DETACH_LINE_READER_CTRL = true;
+                            AppKeysCurrentContext.GetInstance().ATTACH_DETACH_LINE_READER_SHIFT = true;
                         }
                         AppKeysCurrentContext.GetInstance().ATTACH_DETACH_IS_GLOBAL = false;
                         if (StrKey.Contains(AppPrimaryDefs.LINE_READER_KEYS_GLOBAL_STRING))

@@ -9,12 +9,6 @@ using GarmeDor.AppObjectGeneral;
 
 namespace GarmeDor.PrimaryProjects
 {
-    public static class AppInterceptKeysOperations
-    {
-        public static GarmeDor.LineReader.frmMain MainForm;
-        public static void setUpKeyInterception() { }
-        public static void unSetUpInterception() { }
-    }
     public static class Outline
     {
         public static void Show(Point p, Size s) { }
@@ -122,12 +116,6 @@ namespace GarmeDor.LineReader
         public frmShowShapes(frmMain m) { }
         public void InitializeForm() { }
     }
-    public class frmTopMenuItems : AppGeneralForm
-    {
-        public frmMain FormMain;
-        public void HighlighterIsStartedStopped(bool b) { }
-    }
-    public class frmTests : AppGeneralForm { }
     public class frmShowBackgroundImage : AppGeneralForm { }
     public class frmMagnifierForm : AppGeneralForm
     {
@@ -152,8 +140,6 @@ namespace GarmeDor.LineReader
         AppDefs.HIGHLIGHTER_MARKS_STATE _highlighterMarksState;
     }
     public class frmCalibrateLineAndMouseCursor : AppGeneralForm { public frmMain FrmMain; }
-    public class frmSupport : AppGeneralForm { public bool InitializeForm() { return true; } }
-    public class frmFirstTimeRun : AppGeneralForm { }
     public class frmReadTxtSettings : AppGeneralForm
     {
         public Button BtnCursorBlockerColor = new Button(), BtnCursorColor = new Button(), BtnOverlineColor = new Button(), BtnRestOfWindowColor = new Button(), BtnUnderlineColor = new Button();

@@ -363,14 +363,14 @@ namespace GarmeDor.LineReader
             set { sideLinesSetupForm = value; }
         }
 
-        private void helperWindowToolStripMenuItem_Click(object sender, EventArgs e)
+        public void helperWindowToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Flipping the checkbox lets the setup form's own change handling show or hide the
             // helper line.
             this.lineReaderSetup.ChkLineReaderUserHelperLine.Checked = !this.lineReaderSetup.ChkLineReaderUserHelperLine.Checked;
         }
 
-        private void sideLinesToolStripMenuItem_Click(object sender, EventArgs e)
+        public void sideLinesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.lineReaderSetup.ChkUseSideLines.Checked = !this.lineReaderSetup.ChkUseSideLines.Checked;
         }

@@ -299,7 +299,7 @@ namespace GarmeDor.LineReader
             this.ucFastReadControl_ClickedUp(null, null, null); 
         }
 
-       private void startReadingToolStripMenuItem_Click(object sender, EventArgs e)
+       public void startReadingToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
@@ -358,7 +358,7 @@ namespace GarmeDor.LineReader
             }
         }
 
-       private void stopReadingToolStripMenuItem_Click(object sender, EventArgs e)
+       public void stopReadingToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {

@@ -11,7 +11,7 @@ namespace GarmeDor.LineReader
 
         #region Event Handlers for ucStart, ucStop, customizeTagAlong.. Usercontrols
 
-        private void ucStart_ClickedUp(object sender, EventArgs e, object extra)
+        public void ucStart_ClickedUp(object sender, EventArgs e, object extra)
         {
             // Start
             if (lineReaderSetup != null)
@@ -67,7 +67,7 @@ namespace GarmeDor.LineReader
             }
         }
 
-        private void ucTagAlongTExt_ClickedUp(object sender, EventArgs e, object extra)
+        public void ucTagAlongTExt_ClickedUp(object sender, EventArgs e, object extra)
         {
             // Tag-along Text
             // stop both tagalong forms..
@@ -87,7 +87,7 @@ namespace GarmeDor.LineReader
             }
         }
 
-        private void ucTagAlongCountdown_ClickedUp(object sender, EventArgs e, object extra)
+        public void ucTagAlongCountdown_ClickedUp(object sender, EventArgs e, object extra)
         {
             customizeTagAlong.StopTagAlongForm(1);
             customizeTagAlong.StopTagAlongForm(3);

@@ -278,7 +278,7 @@ namespace GarmeDor.LineReader
         /// first, then the image note is started if it is not already active. A second click while
         /// it is active does nothing here.
         /// </summary>
-        private void ucTagAlongImage_ClickedUp(object sender, EventArgs e, object extra)
+        public void ucTagAlongImage_ClickedUp(object sender, EventArgs e, object extra)
         {
             try
             {

@@ -182,7 +182,7 @@ namespace GarmeDor.LineReader
         }
 
 
-        private void ucNoMouse_ClickedUp(Object sender, EventArgs e, object extra)
+        public void ucNoMouse_ClickedUp(Object sender, EventArgs e, object extra)
         {
             try
             {
