@@ -20,12 +20,18 @@ namespace GarmeDor.LineReader.Tests
     {
         public static readonly string ConfigFolder = Path.Combine(Path.GetTempPath(), "LineReaderTests-" + Guid.NewGuid().ToString("N"));
         public static readonly List<string> Messages = new List<string>();
+        public const string SavedKeyLine = "ATTACH_DETACH_LINE_READER=NORMAL+SHIFT+`";
         private static frmMain _main;
         private static readonly object _lock = new object();
 
         static TestApp()
         {
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", ConfigFolder);
+            // The key settings file as a save left it, for the start-up code to read (KeysTests).
+            string keyFolder = Path.Combine(ConfigFolder, "Raldenor", "LineReader");
+            Directory.CreateDirectory(keyFolder);
+            File.WriteAllText(Path.Combine(keyFolder, "KeySettings.txt"), GarmeDor.AppObjectGeneral.AppDefs.FILES_CONTENT_INITIAL_KEY_SETTINGS
+                .Replace("ATTACH_DETACH_LINE_READER=GLOBAL+CTRL+SHIFT+`", SavedKeyLine));
             AppError.ShowMessage = (text, caption, buttons, icon) =>
             {
                 lock (Messages) { Messages.Add(caption + ": " + text); }
