@@ -77,6 +77,7 @@ namespace GarmeDor.LineReader
 
         private void frmMain_Load(object sender, EventArgs e)
         {
+            // Everything the window needs is set up by InitializeForm before it is shown.
         }
 
         /// <summary>
@@ -93,6 +94,7 @@ namespace GarmeDor.LineReader
 
         private void frmMain_Deactivate(object sender, EventArgs e)
         {
+            // The overlays stay as they are when another window takes the focus.
         }
 
         /// <summary>
@@ -108,8 +110,16 @@ namespace GarmeDor.LineReader
             }
         }
 
+        /// <summary>
+        /// The counterpart of minimizing to the tray: once the window is back at its normal size
+        /// and showing, the tray icon hides again.
+        /// </summary>
         private void frmMain_SizeChanged(object sender, EventArgs e)
         {
+            if (InitializationComplete && WindowState == FormWindowState.Normal && Visible)
+            {
+                notifyIcon1.Visible = false;
+            }
         }
 
         #region Start-up options
