@@ -9,12 +9,6 @@ using GarmeDor.AppObjectGeneral;
 
 namespace GarmeDor.PrimaryProjects
 {
-    public static class AppInterceptKeysOperations
-    {
-        public static GarmeDor.LineReader.frmMain MainForm;
-        public static void setUpKeyInterception() { }
-        public static void unSetUpInterception() { }
-    }
 }
 namespace GarmeDor.AppObjectOperations
 {
@@ -34,12 +28,4 @@ namespace GarmeDor.LineReader.Operations
 }
 namespace GarmeDor.LineReader
 {
-    public class frmTopMenuItems : AppGeneralForm
-    {
-        public frmMain FormMain;
-        public void HighlighterIsStartedStopped(bool b) { }
-    }
-    public class frmTests : AppGeneralForm { }
-    public class frmSupport : AppGeneralForm { public bool InitializeForm() { return true; } }
-    public class frmFirstTimeRun : AppGeneralForm { }
 }

@@ -12,7 +12,7 @@ namespace GarmeDor.LineReader.Tests
         /// <summary>Calls one of frmMain's private menu handlers, as a click on the item does.</summary>
         private static void ClickMenu(frmMain main, string handler)
         {
-            typeof(frmMain).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+            typeof(frmMain).GetMethod(handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
         }
 
         /// <summary>Makes sure the hidden settings window and the helper thread exist, with reading stopped and a far bottom line.</summary>
