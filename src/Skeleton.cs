@@ -22,19 +22,6 @@ namespace GarmeDor.PrimaryProjects
         public static void Resize(Size s) { }
     }
 }
-namespace GarmeDor.AppObjectOperations
-{
-    public class AppSettingsOperations
-    {
-        public AppError Error = new AppError();
-        public bool SaveLayoutSettings(string folder) { return true; }
-        public bool ReadTheLayoutSettingsFromFolder(string folder) { return true; }
-    }
-}
-namespace AppObjectOperations
-{
-    public class AppSettingsOperations : GarmeDor.AppObjectOperations.AppSettingsOperations { }
-}
 namespace GarmeDor.ApplicationWrapper
 {
     public class AppShape

@@ -585,6 +585,7 @@ namespace GarmeDor.LineReader
             try
             {
                 _frmTextForm.SetText(setText);
+                txtTagAlongText.Text = setText;
             }
             catch (Exception )
             {
@@ -599,6 +600,7 @@ namespace GarmeDor.LineReader
             try
             {
                 _frmCountdownForm.TxtTagAlongCountDown.Text = setText;
+                txtTagAlongCountDown.Text = setText;
             }
             catch (Exception)
             {

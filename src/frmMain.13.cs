@@ -20,13 +20,13 @@ namespace GarmeDor.LineReader
         private void frmMain_Load(object sender, EventArgs e) { }
         private void frmMain_Resize(object sender, EventArgs e) { }
         private void frmMain_SizeChanged(object sender, EventArgs e) { }
-        private void imageToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void imageToolStripMenuItem_Click(object sender, EventArgs e) { ucTagAlongImage_ClickedUp(null, null, null); }
         private void notifyIcon1_DoubleClick(object sender, EventArgs e) { }
-        private void reminderToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void reminderToolStripMenuItem_Click(object sender, EventArgs e) { ucTagAlongCountdown_ClickedUp(null, null, null); }
         private void runOnStartupToolStripMenuItem_Click(object sender, EventArgs e) { }
         private void showToolStripMenuItem_Click(object sender, EventArgs e) { }
         private void stopLineReaderToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void textToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void textToolStripMenuItem_Click(object sender, EventArgs e) { ucTagAlongTExt_ClickedUp(null, null, null); }
         private void ucSettings_ClickedUp(object sender, EventArgs e, object extra) { }
 
         #region Start-up options

@@ -1626,8 +1626,9 @@ namespace GarmeDor.LineReader
 						
 						// The highlighter is started through its button handler with null
 						// arguments, the same path as a click. This runs during loading, before
-						// the read-text values below are read.
-						if(boolHIGHLIGHTERISSTARTED)
+						// the read-text values below are read. The handler is a toggle, so a
+						// highlighter already running is left as it is.
+						if(boolHIGHLIGHTERISSTARTED && !GarmeDor.AppObjectGeneral.AppCurrentContext.GetInstance().MouseTrappedHighLighter)
 							ucHighLighter_ClickedUp(null, null, null);
 					}
 					catch(Exception)

@@ -37,10 +37,10 @@ namespace GarmeDor.LineReader
                   // list.
                   try {
                      // Folder names are expected as "<profile name>_<suffix>". A name without a
-                     // backslash or without an underscore is not listed. For example,
+                     // path separator or without an underscore is not listed. For example,
                      // "C:\Profiles\Office_2" shows as "Office", and "Office_old_2" shows as
                      // "Office_old", because only the last underscore splits.
-                     int i1 = theFolderName.LastIndexOf('\\');
+                     int i1 = theFolderName.LastIndexOf(Path.DirectorySeparatorChar);
                      if  (i1 != -1) {
                         theFolderName = theFolderName.Substring(i1+1);
                         int i2 = theFolderName.LastIndexOf("_");
