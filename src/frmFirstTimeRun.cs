@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using GarmeDor.AppObjectGeneral;
@@ -15,7 +14,6 @@ namespace GarmeDor.LineReader
     {
         #region Class Data
         private Label lblHelp;
-        private LinkLabel lnkMovies;
         private Button btnClose;
         #endregion
 
@@ -29,22 +27,6 @@ namespace GarmeDor.LineReader
         #endregion
 
         #region Event Handlers
-        private void lnkMovies_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            try
-            {
-                Process.Start(AppDefs.APPLICATION_MOVIES_PAGE);
-            }
-            catch (Exception ex)
-            {
-                error = new AppError(AppPrimaryDefs.ERROR_GUI_COULD_NOT_START_BROWSER_PROCESS,
-                                     AppPrimaryDefs.ERROR_GUI_COULD_NOT_START_BROWSER_PROCESS_DETAILS,
-                                     ex.StackTrace + " " + ex.Message,
-                                     AppPrimaryDefs.ERROR_GUI_COULD_NOT_START_BROWSER_PROCESS_TEXT);
-                error.HandleError(true, false);
-            }
-        }
-
         private void btnClose_Click(object sender, EventArgs e)
         {
             Close();
@@ -55,7 +37,6 @@ namespace GarmeDor.LineReader
         private void InitializeComponent()
         {
             this.lblHelp = new Label();
-            this.lnkMovies = new LinkLabel();
             this.btnClose = new Button();
             this.SuspendLayout();
             //
@@ -72,14 +53,6 @@ namespace GarmeDor.LineReader
                 "4. \"Application Settings\" changes the keyboard shortcuts and the start-up options." + Environment.NewLine + Environment.NewLine +
                 "This help is shown on the first starts of the application.";
             //
-            // lnkMovies
-            //
-            this.lnkMovies.AutoSize = true;
-            this.lnkMovies.Location = new Point(12, 170);
-            this.lnkMovies.Name = "lnkMovies";
-            this.lnkMovies.Text = "Watch the help movies";
-            this.lnkMovies.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnkMovies_LinkClicked);
-            //
             // btnClose
             //
             this.btnClose.Location = new Point(337, 166);
@@ -94,7 +67,6 @@ namespace GarmeDor.LineReader
             this.CancelButton = this.btnClose;
             this.ClientSize = new Size(424, 201);
             this.Controls.Add(this.lblHelp);
-            this.Controls.Add(this.lnkMovies);
             this.Controls.Add(this.btnClose);
             this.FormBorderStyle = FormBorderStyle.FixedToolWindow;
             this.Name = "frmFirstTimeRun";
