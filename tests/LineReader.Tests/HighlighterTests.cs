@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GarmeDor.AppObjectGeneral;
 using GarmeDor.PrimaryProjects;
@@ -16,21 +15,6 @@ namespace GarmeDor.LineReader.Tests
     /// </summary>
     public class HighlighterTests
     {
-        private static void ClickMenu(frmMain main, string name)
-        {
-            ToolStripMenuItem item = (ToolStripMenuItem)typeof(frmMain).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
-            item.PerformClick();
-        }
-
-        /// <summary>
-        /// Puts the pointer there too, so the hook's own reading of the pointer agrees with it.
-        /// </summary>
-        private static void Poll(int x, int y, MouseButtons buttons)
-        {
-            Cursor.Position = new Point(x, y);
-            AppPrimaryCurrentContext.GetInstance().MouseAndKeyBoardHook.Poll(new Point(x, y), buttons);
-        }
-
         /// <summary>The recorded points, group by group.</summary>
         private static List<List<Point>> Marks(frmMain main)
         {
@@ -44,7 +28,7 @@ namespace GarmeDor.LineReader.Tests
         /// <summary>The colour the overlay shows at a point, read on the overlay's own thread.</summary>
         private static Color OverlayPixel(frmMain main, Point point)
         {
-            Form overlay = (Form)typeof(AppHighlighterInfo).GetField("_highLighterForm", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main.HighLighterInfo);
+            Form overlay = TestApp.Field<Form>(main.HighLighterInfo, "_highLighterForm");
             Color color = Color.Empty;
             overlay.Invoke(new MethodInvoker(() =>
             {
@@ -60,8 +44,8 @@ namespace GarmeDor.LineReader.Tests
         {
             TestApp.Run(main =>
             {
-                ClickMenu(main, modeMenuItem);
-                ClickMenu(main, "highlighterStartToolStripMenuItem");
+                TestApp.ClickMenu(main, modeMenuItem);
+                TestApp.ClickMenu(main, "highlighterStartToolStripMenuItem");
             });
             TestApp.Wait(300);
             try
@@ -72,8 +56,8 @@ namespace GarmeDor.LineReader.Tests
             {
                 TestApp.Run(main =>
                 {
-                    ClickMenu(main, "highlighterStopToolStripMenuItem");
-                    ClickMenu(main, "highlighterMarksWhenMouseIsNotClickedToolStripMenuItem");
+                    TestApp.ClickMenu(main, "highlighterStopToolStripMenuItem");
+                    TestApp.ClickMenu(main, "highlighterMarksWhenMouseIsNotClickedToolStripMenuItem");
                 });
             }
         }
@@ -85,13 +69,13 @@ namespace GarmeDor.LineReader.Tests
             Color drawn = Color.Empty, colour = Color.Empty, afterStopDrawn = Color.Empty;
             WithHighlighter("highlighterMarksWhenMouseIsNotClickedToolStripMenuItem", main =>
             {
-                TestApp.Run(m => Poll(301, 302, MouseButtons.None));
+                TestApp.Run(m => TestApp.Poll(301, 302, MouseButtons.None));
                 TestApp.Wait(300);
                 marks = Marks(main);
                 drawn = OverlayPixel(main, new Point(301, 302));
                 colour = main.HighLighterInfo.CurrentHighlighterColor;
             });
-            TestApp.Run(m => Poll(331, 332, MouseButtons.None));
+            TestApp.Run(m => TestApp.Poll(331, 332, MouseButtons.None));
             TestApp.Wait(800);
             afterStop = Marks(TestApp.Main);
             afterStopDrawn = OverlayPixel(TestApp.Main, new Point(301, 302));
@@ -110,16 +94,16 @@ namespace GarmeDor.LineReader.Tests
                 List<List<Point>> before = null, during = null, after = null;
                 TestApp.Run(m =>
                 {
-                    Poll(101, 101, MouseButtons.None);
+                    TestApp.Poll(101, 101, MouseButtons.None);
                     before = Marks(m);
-                    Poll(101, 101, MouseButtons.Left);
-                    Poll(101, 101, MouseButtons.None);
-                    Poll(121, 111, MouseButtons.None);
-                    Poll(141, 121, MouseButtons.None);
+                    TestApp.Poll(101, 101, MouseButtons.Left);
+                    TestApp.Poll(101, 101, MouseButtons.None);
+                    TestApp.Poll(121, 111, MouseButtons.None);
+                    TestApp.Poll(141, 121, MouseButtons.None);
                     during = Marks(m);
-                    Poll(141, 121, MouseButtons.Left);
-                    Poll(141, 121, MouseButtons.None);
-                    Poll(181, 141, MouseButtons.None);
+                    TestApp.Poll(141, 121, MouseButtons.Left);
+                    TestApp.Poll(141, 121, MouseButtons.None);
+                    TestApp.Poll(181, 141, MouseButtons.None);
                     after = Marks(m);
                 });
                 Assert.Empty(before);
@@ -136,11 +120,11 @@ namespace GarmeDor.LineReader.Tests
                 List<List<Point>> before = null, during = null;
                 TestApp.Run(m =>
                 {
-                    Poll(201, 201, MouseButtons.None);
+                    TestApp.Poll(201, 201, MouseButtons.None);
                     before = Marks(m);
                     m.ToggleIsDown();
-                    Poll(211, 201, MouseButtons.None);
-                    Poll(221, 201, MouseButtons.None);
+                    TestApp.Poll(211, 201, MouseButtons.None);
+                    TestApp.Poll(221, 201, MouseButtons.None);
                     during = Marks(m);
                     m.ToggleIsDown();
                 });
@@ -159,12 +143,12 @@ namespace GarmeDor.LineReader.Tests
                 TestApp.Run(m =>
                 {
                     Assert.Equal(1, AppCurrentContext.GetInstance().HIGHLIGHTERCLICKTHROUGH1OR2);
-                    Poll(401, 401, MouseButtons.None);
-                    Poll(421, 401, MouseButtons.Right);
+                    TestApp.Poll(401, 401, MouseButtons.None);
+                    TestApp.Poll(421, 401, MouseButtons.Right);
                     clickAware = Marks(m);
-                    Poll(421, 401, MouseButtons.None);
+                    TestApp.Poll(421, 401, MouseButtons.None);
                     m.EatClicks();
-                    Poll(441, 401, MouseButtons.Right);
+                    TestApp.Poll(441, 401, MouseButtons.Right);
                     clickThrough = Marks(m);
                 });
                 TestApp.Wait(800);
@@ -183,7 +167,7 @@ namespace GarmeDor.LineReader.Tests
         {
             WithHighlighter("highlighterMarksWhenMouseIsNotClickedToolStripMenuItem", main =>
             {
-                TestApp.Run(m => Poll(351, 351, MouseButtons.None));
+                TestApp.Run(m => TestApp.Poll(351, 351, MouseButtons.None));
                 TestApp.Wait(300);
                 Color before = OverlayPixel(main, new Point(351, 351));
                 TestApp.Run(m => m.CallCommandOnHighlighter("CLEAR", null));
@@ -203,7 +187,7 @@ namespace GarmeDor.LineReader.Tests
                 TestApp.Run(m =>
                 {
                     m.CallCommandOnHighlighter("CHANGE_HOW_MANY_SHAPES", 3);
-                    for (int i = 0; i < 5; i++) Poll(501 + i * 40, 501, MouseButtons.None);
+                    for (int i = 0; i < 5; i++) TestApp.Poll(501 + i * 40, 501, MouseButtons.None);
                 });
                 TestApp.Wait(300);
                 List<List<Point>> marks = Marks(main);

@@ -2,10 +2,8 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GarmeDor.AppObjectGeneral;
-using GarmeDor.PrimaryProjects;
 using Xunit;
 
 namespace GarmeDor.LineReader.Tests
@@ -26,22 +24,12 @@ namespace GarmeDor.LineReader.Tests
             return (T)form.Controls.Find(name, true).First();
         }
 
-        /// <summary>
-        /// Puts the pointer at x,y and lets the hook report it with the buttons given. The real
-        /// pointer is moved as well, so the hook's own readings agree with it.
-        /// </summary>
-        private static void Poll(int x, int y, MouseButtons buttons)
-        {
-            Cursor.Position = new Point(x, y);
-            AppPrimaryCurrentContext.GetInstance().MouseAndKeyBoardHook.Poll(new Point(x, y), buttons);
-        }
-
         /// <summary>Presses and releases the left button at x,y.</summary>
         private static void Click(int x, int y)
         {
-            Poll(x, y, MouseButtons.None);
-            Poll(x, y, MouseButtons.Left);
-            Poll(x, y, MouseButtons.None);
+            TestApp.Poll(x, y, MouseButtons.None);
+            TestApp.Poll(x, y, MouseButtons.Left);
+            TestApp.Poll(x, y, MouseButtons.None);
         }
 
         [Fact]
@@ -56,9 +44,9 @@ namespace GarmeDor.LineReader.Tests
                 frmMeasureForm measureForm = OpenForm<frmMeasureForm>();
                 ListView list = Find<ListView>(measureForm, "lstViewMeasurement");
                 Click(100, 200);
-                Poll(120, 220, MouseButtons.None);
+                TestApp.Poll(120, 220, MouseButtons.None);
                 Click(130, 240);
-                Poll(300, 310, MouseButtons.None);
+                TestApp.Poll(300, 310, MouseButtons.None);
                 rows = list.Items.Count;
                 row = list.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
                 currentX = Find<Label>(measureForm, "lblCurrentXValue").Text;
@@ -84,17 +72,17 @@ namespace GarmeDor.LineReader.Tests
                 measureForm = OpenForm<frmMeasureForm>();
                 measureForm.MeasurementLineActive = true;
                 Click(100, 100);
-                Poll(160, 140, MouseButtons.None);
+                TestApp.Poll(160, 140, MouseButtons.None);
             });
-            TestApp.Wait(300);
+            TestApp.Until(() => TestApp.Main.MyTransparentForm.Bounds == new Rectangle(100, 100, 60, 40));
             TestApp.Run(main =>
             {
                 drawn = main.MyTransparentForm.Bounds;
                 lineShown = main.MyTransparentForm.Visible;
                 Click(160, 140);
-                Poll(170, 150, MouseButtons.None);
+                TestApp.Poll(170, 150, MouseButtons.None);
             });
-            TestApp.Wait(300);
+            TestApp.Until(() => TestApp.Main.MyTransparentForm.Location == new Point(110, 110));
             TestApp.Run(main =>
             {
                 carried = main.MyTransparentForm.Location;
@@ -134,8 +122,8 @@ namespace GarmeDor.LineReader.Tests
             TestApp.Wait(500);
             TestApp.Run(main =>
             {
-                Poll(pointer.X + 1, pointer.Y, MouseButtons.None);
-                Poll(pointer.X, pointer.Y, MouseButtons.None);
+                TestApp.Poll(pointer.X + 1, pointer.Y, MouseButtons.None);
+                TestApp.Poll(pointer.X, pointer.Y, MouseButtons.None);
             });
 
             frmMagnifierForm magnifier = null;
@@ -202,7 +190,7 @@ namespace GarmeDor.LineReader.Tests
             AppCurrentContext.GetInstance().SnapshotTimerInitialValue = 1;
             TestApp.Run(main =>
             {
-                typeof(frmMain).GetMethod("ucSnapshot_ClickedUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, null, null });
+                TestApp.Call(main, "ucSnapshot_ClickedUp", null, null, null);
                 Find<Button>(main.SnapshotControlForm, "btnTakeTimedSnapshot").PerformClick();
             });
             Assert.Empty(Directory.GetFiles(folder).Except(before));
@@ -210,7 +198,7 @@ namespace GarmeDor.LineReader.Tests
             TestApp.Run(main =>
             {
                 strip = main.FormLineReaderSetup.LineReaderForm.BackgroundImage.Size;
-                typeof(frmMain).GetMethod("ucSnapshot_ClickedUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, null, null });
+                TestApp.Call(main, "ucSnapshot_ClickedUp", null, null, null);
             });
             AppCurrentContext.GetInstance().SnapshotTimerInitialValue = timer;
             string[] added = Directory.GetFiles(folder).Except(before).ToArray();

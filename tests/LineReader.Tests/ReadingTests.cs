@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Reflection;
 using System.Threading;
 using GarmeDor.AppObjectGeneral;
 using Xunit;
@@ -9,12 +8,6 @@ namespace GarmeDor.LineReader.Tests
 {
     public class ReadingTests
     {
-        /// <summary>Calls one of frmMain's private menu handlers, as a click on the item does.</summary>
-        private static void ClickMenu(frmMain main, string handler)
-        {
-            typeof(frmMain).GetMethod(handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
-        }
-
         /// <summary>Makes sure the hidden settings window and the helper thread exist, with reading stopped and a far bottom line.</summary>
         private static frmReadTxtSettings Settings(frmMain main)
         {
@@ -38,7 +31,7 @@ namespace GarmeDor.LineReader.Tests
             TestApp.Run(main =>
             {
                 Settings(main).Call_BtnCursorSpeedMillisecondsMinus_Click(6000);
-                ClickMenu(main, "startReadingToolStripMenuItem_Click");
+                TestApp.Call(main, "startReadingToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.True(main.ReadTxtSettings.IsReadingStarted());
                 Assert.True(main.UnderlinerForm.Visible);
                 startX = main.CursorPosX;
@@ -47,7 +40,7 @@ namespace GarmeDor.LineReader.Tests
             TestApp.Run(main =>
             {
                 runningX = main.CursorPosX;
-                ClickMenu(main, "stopReadingToolStripMenuItem_Click");
+                TestApp.Call(main, "stopReadingToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.False(main.ReadTxtSettings.IsReadingStarted());
                 stoppedX = main.CursorPosX;
                 main.ReadTxtSettings.Call_BtnCursorSpeedMillisecondsPlus_Click(240);
@@ -160,10 +153,10 @@ namespace GarmeDor.LineReader.Tests
             TestApp.Run(main =>
             {
                 frmReadTxtSettings settings = Settings(main);
-                ClickMenu(main, "showAllCoversToolStripMenuItem_Click");
+                TestApp.Call(main, "showAllCoversToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.True(settings.ChkOverlineActive.Checked && settings.ChkBottomCover.Checked && settings.ChkLeftCover.Checked && settings.ChkRightCover.Checked);
                 Assert.True(main.TopCoverPresent && main.BottomCoverPresent && main.LeftCoverPresent && main.RightCoverPresent);
-                ClickMenu(main, "hideAllCoversToolStripMenuItem_Click");
+                TestApp.Call(main, "hideAllCoversToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.False(main.TopCoverPresent || main.BottomCoverPresent || main.LeftCoverPresent || main.RightCoverPresent);
                 Assert.False(main.OverlineForm.Visible);
             });

@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Windows.Forms;
 using GarmeDor.AppObjectGeneral;
 using GarmeDor.LineReader.Operations;
@@ -19,11 +18,6 @@ namespace GarmeDor.LineReader.Tests
         private static T Find<T>(Control parent, string name) where T : Control
         {
             return parent.Controls.Find(name, true).OfType<T>().First();
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
         /// <summary>A file in the working folder of the running program.</summary>
@@ -185,10 +179,10 @@ namespace GarmeDor.LineReader.Tests
                 CheckBox box = Find<CheckBox>(form, "chkStartOnStartup");
                 box.Checked = true;
                 text = File.ReadAllText(entry);
-                menuText = Field<ToolStripMenuItem>(main, "runOnStartupToolStripMenuItem").Text;
+                menuText = TestApp.Field<ToolStripMenuItem>(main, "runOnStartupToolStripMenuItem").Text;
                 box.Checked = false;
                 existsAfter = File.Exists(entry);
-                menuTextAfter = Field<ToolStripMenuItem>(main, "runOnStartupToolStripMenuItem").Text;
+                menuTextAfter = TestApp.Field<ToolStripMenuItem>(main, "runOnStartupToolStripMenuItem").Text;
                 form.Dispose();
             });
             Assert.EndsWith(" normal", text.Trim());
@@ -207,9 +201,9 @@ namespace GarmeDor.LineReader.Tests
             {
                 TestApp.Run(main =>
                 {
-                    Field<ToolStripMenuItem>(main, "minimizedToolStripMenuItem").PerformClick();
+                    TestApp.Field<ToolStripMenuItem>(main, "minimizedToolStripMenuItem").PerformClick();
                     text = File.ReadAllText(entry);
-                    Field<ToolStripMenuItem>(main, "dontRunOnStartupToolStripMenuItem").PerformClick();
+                    TestApp.Field<ToolStripMenuItem>(main, "dontRunOnStartupToolStripMenuItem").PerformClick();
                 });
                 Assert.EndsWith(" tray", text.Trim());
                 Assert.False(File.Exists(entry));
@@ -232,8 +226,7 @@ namespace GarmeDor.LineReader.Tests
                 frmEnterLicense form = new frmEnterLicense();
                 Assert.True(form.InitializeForm());
                 Find<TextBox>(form, "txtLicense").Text = "ABCD-1234-EFGH-5678";
-                MethodInfo accept = typeof(frmEnterLicense).GetMethod("btnEnterLicense_Click", BindingFlags.Instance | BindingFlags.NonPublic);
-                accept.Invoke(form, new object[] { null, EventArgs.Empty });
+                TestApp.Call(form, "btnEnterLicense_Click", null, EventArgs.Empty);
                 label = Find<Label>(form, "lblLicenseValidInfo").Text;
                 form.Dispose();
                 title = main.Text;

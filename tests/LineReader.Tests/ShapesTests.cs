@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ApplicationWrapper;
 using GarmeDor.AppObjectGeneral;
@@ -11,12 +10,6 @@ namespace GarmeDor.LineReader.Tests
 {
     public class ShapesTests
     {
-        /// <summary>Clicks one of frmMain's menu items, as the tray menu does.</summary>
-        private static void ClickMenu(frmMain main, string name)
-        {
-            ((ToolStripMenuItem)typeof(frmMain).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
-        }
-
         private static void CloseShapes(frmMain main)
         {
             main.CloseAllShapes();
@@ -31,8 +24,8 @@ namespace GarmeDor.LineReader.Tests
             TestApp.Run(main =>
             {
                 CloseShapes(main);
-                ClickMenu(main, "addEllipseToolStripMenuItem");
-                ClickMenu(main, "addEmptyEllipseToolStripMenuItem");
+                TestApp.ClickMenu(main, "addEllipseToolStripMenuItem");
+                TestApp.ClickMenu(main, "addEmptyEllipseToolStripMenuItem");
                 frmElementDragger full = main.ReferencePoints[0], empty = main.ReferencePoints[1];
                 fullCentre = full.Region.IsVisible(full.Width / 2, full.Height / 2);
                 fullCorner = full.Region.IsVisible(1, 1);
@@ -61,6 +54,10 @@ namespace GarmeDor.LineReader.Tests
                     main.AddShapeToScene(null, Color.Blue, new Size(200, 40), new Point(10 * i, 10), 0, AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_RECTANGLE, null);
                 }
                 count = main.ReferencePoints.Count;
+            });
+            TestApp.Until(() => TestApp.Main.ReferencePoints[0].Size == new Size(75, 40));
+            TestApp.Run(main =>
+            {
                 size = main.ReferencePoints[0].Size;
                 CloseShapes(main);
             });
@@ -92,13 +89,21 @@ namespace GarmeDor.LineReader.Tests
                 listed = list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
                 list.Items[0].Selected = true;
                 ((Button)main.FrmShowShapes.Controls.Find("btnAddToScene", true)[0]).PerformClick();
+            });
+            TestApp.Until(() => TestApp.Main.ReferencePoints[0].Location == new Point(200, 300));
+            TestApp.Run(main =>
+            {
                 frmElementDragger house = main.ReferencePoints[0];
                 location = house.Location;
                 roofCorner = house.Region.IsVisible(2, 2);
                 window = house.Region.IsVisible(35, 45);
                 wall = house.Region.IsVisible(8, 60);
-
                 house.Location = new Point(321, 123);
+            });
+            TestApp.Until(() => TestApp.Main.ReferencePoints[0].Location == new Point(321, 123));
+            TestApp.Run(main =>
+            {
+                frmElementDragger house = main.ReferencePoints[0];
                 main.ShapeClicked(house);
                 ((Button)main.FrmShowShapes.Controls.Find("btnSaveShapeLocation", true)[0]).PerformClick();
                 main.FrmShowShapes.Close();

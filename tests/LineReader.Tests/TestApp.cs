@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -87,6 +88,53 @@ namespace GarmeDor.LineReader.Tests
         {
             Thread.Sleep(milliseconds);
             Run(m => Application.DoEvents());
+        }
+
+        /// <summary>
+        /// Lets the UI thread run until the condition, read on that thread, holds or the time is up.
+        /// The window system applies moves and resizes later than the code asks for them, so a
+        /// test waits for what it checks instead of sleeping a fixed time.
+        /// </summary>
+        public static void Until(Func<bool> condition, int milliseconds = 5000)
+        {
+            DateTime until = DateTime.Now.AddMilliseconds(milliseconds);
+            bool holds = false;
+            Run(m => holds = condition());
+            while (!holds && DateTime.Now < until)
+            {
+                Wait(50);
+                Run(m => holds = condition());
+            }
+        }
+
+        private const BindingFlags AnyMember = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        /// <summary>A field of the object, private or not.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, AnyMember).GetValue(owner);
+        }
+
+        /// <summary>Calls a method of the object, private or not (some handlers became public).</summary>
+        public static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, AnyMember).Invoke(target, args);
+        }
+
+        /// <summary>Clicks one of frmMain's menu items, as the tray menu does.</summary>
+        public static void ClickMenu(frmMain main, string name)
+        {
+            Field<ToolStripMenuItem>(main, name).PerformClick();
+        }
+
+        /// <summary>
+        /// Puts the pointer at x,y and lets the program's mouse hook report it with the buttons
+        /// given. The real pointer is moved as well, so the hook's own readings agree with it.
+        /// </summary>
+        public static void Poll(int x, int y, MouseButtons buttons)
+        {
+            Cursor.Position = new Point(x, y);
+            AppPrimaryCurrentContext.GetInstance().MouseAndKeyBoardHook.Poll(new Point(x, y), buttons);
         }
     }
 }
