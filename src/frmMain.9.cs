@@ -353,8 +353,7 @@ namespace GarmeDor.LineReader
             dragger.Show();
             dragger.SendToBack();
             dragger.BringToFront();
-            dragger.Width = size.Width;
-            dragger.Height = size.Height;
+            dragger.Size = size;
             dragger.TopMost = true;
 
             // In trial mode a new shape is clamped to at most 75 by 75 pixels after the requested
