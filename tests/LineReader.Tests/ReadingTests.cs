@@ -28,25 +28,33 @@ namespace GarmeDor.LineReader.Tests
         public void StartReadingFromTheMenuMovesTheCursorUntilStopped()
         {
             int startX = 0, runningX = 0, stoppedX = 0;
+            bool started = false, visible = false;
             TestApp.Run(main =>
             {
                 Settings(main).Call_BtnCursorSpeedMillisecondsMinus_Click(6000);
                 TestApp.Call(main, "startReadingToolStripMenuItem_Click", null, EventArgs.Empty);
-                Assert.True(main.ReadTxtSettings.IsReadingStarted());
-                Assert.True(main.UnderlinerForm.Visible);
+                started = main.ReadTxtSettings.IsReadingStarted();
+                visible = main.UnderlinerForm.Visible;
                 startX = main.CursorPosX;
             });
             TestApp.Wait(1500);
+            bool stopped = false;
             TestApp.Run(main =>
             {
                 runningX = main.CursorPosX;
                 TestApp.Call(main, "stopReadingToolStripMenuItem_Click", null, EventArgs.Empty);
-                Assert.False(main.ReadTxtSettings.IsReadingStarted());
-                stoppedX = main.CursorPosX;
+                stopped = !main.ReadTxtSettings.IsReadingStarted();
                 main.ReadTxtSettings.Call_BtnCursorSpeedMillisecondsPlus_Click(240);
             });
-            TestApp.Wait(500);
+            // The helper thread may already be waiting to hand on one last step when reading is
+            // stopped (it reads the stop flag before it signals); after that nothing moves.
+            TestApp.Wait(300);
+            TestApp.Run(main => stoppedX = main.CursorPosX);
+            TestApp.Wait(600);
             TestApp.Run(main => Assert.Equal(stoppedX, main.CursorPosX));
+            Assert.True(started);
+            Assert.True(visible);
+            Assert.True(stopped);
             Assert.NotEqual(startX, runningX);
         }
 
