@@ -90,27 +90,45 @@ namespace GarmeDor.LineReader.Tests
         [InlineData("RdoCursorsBottomStop", 100, 120, false)]
         public void AtTheBottomLineTheChosenActionIsTaken(string choice, int x, int y, bool stillReading)
         {
+            Point start = Point.Empty, location = Point.Empty;
+            bool reading = !stillReading, stepped = false;
+            frmMain.DelegateThreadResponseReadTextHelper step = null;
             TestApp.Run(main =>
             {
                 frmReadTxtSettings settings = Settings(main);
-                Point start = main.UnderlinerForm.Location;
+                start = main.UnderlinerForm.Location;
                 ((System.Windows.Forms.RadioButton)typeof(frmReadTxtSettings).GetProperty(choice).GetValue(settings)).Checked = true;
                 main.InitialUnderlinerPosition = new Point(100, 120);
                 settings.TxtCursorBottomGoToPositionX.Value = 200;
                 settings.TxtCursorBottomGoToPositionY.Value = 300;
                 settings.TxtBottomPosition.Value = start.Y;
+                // The helper thread's own next step reaches the line end; while the thread waits
+                // for that step, it cannot hand on another one in between.
+                step = main._dlgDelegateReadTextHelper;
+                main._dlgDelegateReadTextHelper = (error, instruction, result, options) =>
+                {
+                    main._dlgDelegateReadTextHelper = step;
+                    main.CursorPosX = main.UnderlinerForm.Left + main.UnderlinerForm.Width;
+                    step(error, instruction, result, options);
+                    location = main.UnderlinerForm.Location;
+                    reading = settings.IsReadingStarted();
+                    stepped = true;
+                };
                 settings.CallBtnStart_Click();
-
-                main.CursorPosX = main.UnderlinerForm.Left + main.UnderlinerForm.Width;
-                main.ProcessReadTextHelperResultFromThread(null, "CURSOR_MOVE", null, 250);
-
-                Assert.Equal(new Point(x, y), main.UnderlinerForm.Location);
-                Assert.Equal(stillReading, settings.IsReadingStarted());
+            });
+            TestApp.Until(() => stepped);
+            TestApp.Run(main =>
+            {
+                main._dlgDelegateReadTextHelper = step;
+                frmReadTxtSettings settings = main.ReadTxtSettings;
                 if (settings.IsReadingStarted()) settings.CallBtnStart_Click();
                 settings.RdoCursorBottomOriginalStart.Checked = true;
                 settings.TxtBottomPosition.Value = 10000;
                 main.UnderlinerForm.Location = start;
             });
+            Assert.True(stepped);
+            Assert.Equal(new Point(x, y), location);
+            Assert.Equal(stillReading, reading);
         }
 
         [Fact]
