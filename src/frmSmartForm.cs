@@ -776,8 +776,7 @@ namespace GarmeDor.LineReader
                 // bar stays where it was dropped.
                 if (this._isAttachedToMouse)
                 {
-                    this.Top = this._tmpFormTop;
-                    this.Left = this._tmpFormLeft;
+                    this.Location = new Point(this._tmpFormLeft, this._tmpFormTop);
                 }
             }
             else
@@ -822,8 +821,7 @@ namespace GarmeDor.LineReader
                 
                 if (this._isAttachedToMouse)
                 {
-                    this.Top = this._tmpFormTop;
-                    this.Left = this._tmpFormLeft;
+                    this.Location = new Point(this._tmpFormLeft, this._tmpFormTop);
                 }
             }
             

@@ -85,10 +85,7 @@ namespace GarmeDor.LineReader
                 newHeight = 5;
             }
 
-            this.Left = min_x;
-            this.Top = min_y;
-            this.Width = newWidth;
-            this.Height = newHeight;
+            this.Bounds = new Rectangle(min_x, min_y, newWidth, newHeight);
 
             _bmpDrawForm = new Bitmap(newWidth, newHeight);
 
