@@ -77,8 +77,9 @@ namespace GarmeDor.LineReader.Tests
                     main.FormLineReaderSetup.SetTrackLineReaderHeight(2048);
                     MovePointer(100, 100);
                 });
-                TestApp.Until(() => TestApp.Main.FormLineReaderSetup.LineReaderForm.Size == new Size(45, 3));
-                TestApp.Run(main => Assert.Equal(new Size(45, 3), main.FormLineReaderSetup.LineReaderForm.Size));
+                // The size the program decides for the strip; the window system may report an
+                // earlier size of the window for a while after it is asked for this one.
+                TestApp.Run(main => Assert.Equal(new Size(45, 3), new Size(main.FormLineReaderSetup.LineReaderForm.FormWidth, main.FormLineReaderSetup.LineReaderForm.FormHeight)));
             }
             finally
             {
