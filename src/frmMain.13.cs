@@ -62,12 +62,11 @@ namespace GarmeDor.LineReader
 
         /// <summary>
         /// The counterpart of "Don't Run On Startup": the start-up shortcut is created again for
-        /// the current start mode, and the menu shows the new state.
+        /// the current start mode, which also shows the new state in the menu.
         /// </summary>
         private void runOnStartupToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CreateShortCutAgainBecauseStartupOptionChanged();
-            ShowImageAccordingToRunningOnStartUp();
         }
 
         private void ucSettings_ClickedUp(object sender, EventArgs e, object extra)
@@ -153,7 +152,6 @@ namespace GarmeDor.LineReader
             }
 
             // As after deleting: the menu text and image show what is in the start-up folder.
-            AppPrimaryCurrentContext.GetInstance().GetStatusOfRunningOnStartUp();
             ShowStartUpOptionText();
             ShowImageAccordingToRunningOnStartUp();
         }
