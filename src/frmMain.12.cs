@@ -448,7 +448,7 @@ namespace GarmeDor.LineReader
            this.startReadingToolStripMenuItem_Click(null, null);
        }
 
-       private void increaseByOnePixelToolStripMenuItem_Click(object sender, EventArgs e)
+       public void increaseByOnePixelToolStripMenuItem_Click(object sender, EventArgs e)
        {
             // Speed commands are ignored until the settings form has been created, for example by
             // starting to read. With no argument the step is the form's default; the numbered
@@ -459,7 +459,7 @@ namespace GarmeDor.LineReader
             }
        }
 
-       private void decreaseByOnePixelToolStripMenuItem_Click(object sender, EventArgs e)
+       public void decreaseByOnePixelToolStripMenuItem_Click(object sender, EventArgs e)
        {
            if (this._readTxtSettings != null && this._readTxtSettings.IsDisposed == false)
            {
@@ -502,7 +502,7 @@ namespace GarmeDor.LineReader
        /// <summary>
        /// Same rules as the pixel steps, applied to the cursor speed in milliseconds.
        /// </summary>
-       private void increaseByOneMillisecondsToolStripMenuItem_Click(object sender, EventArgs e)
+       public void increaseByOneMillisecondsToolStripMenuItem_Click(object sender, EventArgs e)
        {
            if (this._readTxtSettings != null && this._readTxtSettings.IsDisposed == false)
            {
@@ -510,7 +510,7 @@ namespace GarmeDor.LineReader
            }
        }
 
-       private void decreaseByOneMillisecondToolStripMenuItem_Click(object sender, EventArgs e)
+       public void decreaseByOneMillisecondToolStripMenuItem_Click(object sender, EventArgs e)
        {
            if (this._readTxtSettings != null && this._readTxtSettings.IsDisposed == false)
            {

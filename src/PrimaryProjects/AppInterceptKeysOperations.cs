@@ -182,35 +182,19 @@ namespace GarmeDor.PrimaryProjects
                 }
                 else if (Matches(key, ctrl, shift, keys.DECREASE_READING_PIXELS_SPEED_KEY, keys.DECREASE_READING_PIXELS_SPEED_CTRL, keys.DECREASE_READING_PIXELS_SPEED_SHIFT))
                 {
-                    // Speed steps apply once the reading settings exist, as in the speed menus.
-                    if (_mainForm.ReadTxtSettings != null && !_mainForm.ReadTxtSettings.IsDisposed)
-                    {
-                        _mainForm.ReadTxtSettings.Call_BtnCursorSpeedMinus_Click();
-                    }
+                    _mainForm.decreaseByOnePixelToolStripMenuItem_Click(null, null);
                 }
                 else if (Matches(key, ctrl, shift, keys.INCREASE_READING_PIXELS_SPEED_KEY, keys.INCREASE_READING_PIXELS_SPEED_CTRL, keys.INCREASE_READING_PIXELS_SPEED_SHIFT))
                 {
-                    // Speed steps apply once the reading settings exist, as in the speed menus.
-                    if (_mainForm.ReadTxtSettings != null && !_mainForm.ReadTxtSettings.IsDisposed)
-                    {
-                        _mainForm.ReadTxtSettings.Call_BtnCursorSpeedPlus_Click();
-                    }
+                    _mainForm.increaseByOnePixelToolStripMenuItem_Click(null, null);
                 }
                 else if (Matches(key, ctrl, shift, keys.DECREASE_READING_MILLISECONDS_SPEED_KEY, keys.DECREASE_READING_MILLISECONDS_SPEED_CTRL, keys.DECREASE_READING_MILLISECONDS_SPEED_SHIFT))
                 {
-                    // Speed steps apply once the reading settings exist, as in the speed menus.
-                    if (_mainForm.ReadTxtSettings != null && !_mainForm.ReadTxtSettings.IsDisposed)
-                    {
-                        _mainForm.ReadTxtSettings.Call_BtnCursorSpeedMillisecondsMinus_Click();
-                    }
+                    _mainForm.decreaseByOneMillisecondToolStripMenuItem_Click(null, null);
                 }
                 else if (Matches(key, ctrl, shift, keys.INCREASE_READING_MILLISECONDS_SPEED_KEY, keys.INCREASE_READING_MILLISECONDS_SPEED_CTRL, keys.INCREASE_READING_MILLISECONDS_SPEED_SHIFT))
                 {
-                    // Speed steps apply once the reading settings exist, as in the speed menus.
-                    if (_mainForm.ReadTxtSettings != null && !_mainForm.ReadTxtSettings.IsDisposed)
-                    {
-                        _mainForm.ReadTxtSettings.Call_BtnCursorSpeedMillisecondsPlus_Click();
-                    }
+                    _mainForm.increaseByOneMillisecondsToolStripMenuItem_Click(null, null);
                 }
                 else if (Matches(key, ctrl, shift, keys.ATTACH_DETACH_KEY, keys.ATTACH_DETACH_LINE_READER_CTRL, keys.ATTACH_DETACH_LINE_READER_SHIFT))
                 {
