@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GarmeDor.PrimaryProjects;
 using Xunit;
@@ -13,8 +12,7 @@ namespace GarmeDor.LineReader.Tests
         /// <summary>Releases the left button over a control, as a user's click ends.</summary>
         private static void Click(Control control)
         {
-            typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) });
+            TestApp.Call(control, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
         }
 
         private static Control Find(Control parent, string name)
