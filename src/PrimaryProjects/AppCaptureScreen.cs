@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Windows.Forms;
 
 namespace GarmeDor.PrimaryProjects
 {
@@ -14,9 +15,15 @@ namespace GarmeDor.PrimaryProjects
         public static Bitmap GetDesktopImageXY(int x, int y, int offsetX, int offsetY, Size size)
         {
             Bitmap bitmap = new Bitmap(size.Width, size.Height);
-            using (Graphics graphics = Graphics.FromImage(bitmap))
+            // Only the part of the area on the screen is copied; the rest stays black.
+            Rectangle area = new Rectangle(x - offsetX, y - offsetY, size.Width, size.Height);
+            Rectangle onScreen = Rectangle.Intersect(area, SystemInformation.VirtualScreen);
+            if (onScreen.Width > 0 && onScreen.Height > 0)
             {
-                graphics.CopyFromScreen(x - offsetX, y - offsetY, 0, 0, size);
+                using (Graphics graphics = Graphics.FromImage(bitmap))
+                {
+                    graphics.CopyFromScreen(onScreen.X, onScreen.Y, onScreen.X - area.X, onScreen.Y - area.Y, onScreen.Size);
+                }
             }
             return bitmap;
         }

@@ -67,6 +67,12 @@ namespace GarmeDor.PrimaryProjects
             {
                 return false;
             }
+            // As the hook's callback on Windows, the job runs on the main window's thread, also for
+            // a key pressed in a window of another thread (the magnifier's).
+            if (_mainForm.InvokeRequired)
+            {
+                return (bool)_mainForm.Invoke(new Func<Keys, bool>(KeyPressed), keyData);
+            }
 
             Keys key = keyData & Keys.KeyCode;
             bool ctrl = (keyData & Keys.Control) == Keys.Control;

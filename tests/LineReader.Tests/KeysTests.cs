@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using GarmeDor.AppObjectGeneral;
 using GarmeDor.PrimaryProjects;
@@ -22,6 +24,22 @@ namespace GarmeDor.LineReader.Tests
             });
             Assert.True(started);
             Assert.True(visibleAfterStart);
+        }
+
+        [Fact]
+        public void AShortcutFromAnotherThreadRunsItsJobOnTheMainWindowsThread()
+        {
+            int mainThread = 0, jobThread = 0;
+            Form measureForm = TestApp.Field<Form>(TestApp.Main, "measureForm");
+            EventHandler record = (sender, e) => jobThread = Thread.CurrentThread.ManagedThreadId;
+            TestApp.Run(main => mainThread = Thread.CurrentThread.ManagedThreadId);
+            measureForm.VisibleChanged += record;
+            // As from the magnifier's thread: this test's thread is not the main window's.
+            bool handled = AppInterceptKeysOperations.KeyPressed(Keys.Control | Keys.Shift | Keys.S);
+            measureForm.VisibleChanged -= record;
+            TestApp.Run(main => main.ucMeasure_ClickedUp(null, null, null));
+            Assert.True(handled);
+            Assert.Equal(mainThread, jobThread);
         }
 
         [Fact]

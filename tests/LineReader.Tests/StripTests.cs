@@ -66,6 +66,34 @@ namespace GarmeDor.LineReader.Tests
         }
 
         [Fact]
+        public void ACaptureOverTheScreensLeftEdgeKeepsItsSizeAndCopiesTheOnScreenPart()
+        {
+            Point location = Point.Empty;
+            Bitmap capture = null, screen = new Bitmap(28, 3);
+            // The main window at the left edge gives the screen's edge something to copy.
+            TestApp.Run(main => { location = main.Location; main.Location = Point.Empty; });
+            TestApp.Wait(500);
+            try
+            {
+                TestApp.Run(main =>
+                {
+                    // A 45 wide strip around a pointer at x 5: its area starts 17 pixels left of the screen.
+                    capture = AppCaptureScreen.GetDesktopImageXY(5, 25, 22, 1, new Size(45, 3));
+                    using (Graphics graphics = Graphics.FromImage(screen)) graphics.CopyFromScreen(0, 24, 0, 0, screen.Size);
+                });
+            }
+            finally
+            {
+                TestApp.Run(main => main.Location = location);
+            }
+            Assert.Equal(new Size(45, 3), capture.Size);
+            for (int x = 0; x < screen.Width; x++)
+            {
+                for (int y = 0; y < screen.Height; y++) Assert.Equal(screen.GetPixel(x, y), capture.GetPixel(x + 17, y));
+            }
+        }
+
+        [Fact]
         public void InTrialTheStripStaysAtMost45By3()
         {
             try
