@@ -61,12 +61,13 @@ namespace GarmeDor.LineReader
         }
 
         /// <summary>
-        /// The counterpart of "Don't Run On Startup": the start-up shortcut is created again for
-        /// the current start mode, which also shows the new state in the menu.
+        /// The Start Up Options heading only shows the current state; the choices below it write
+        /// or remove the start-up entry.
         /// </summary>
         private void runOnStartupToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CreateShortCutAgainBecauseStartupOptionChanged();
+            ShowStartUpOptionText();
+            ShowImageAccordingToRunningOnStartUp();
         }
 
         private void ucSettings_ClickedUp(object sender, EventArgs e, object extra)

@@ -196,7 +196,7 @@ namespace GarmeDor.LineReader.Tests
         {
             Assert.NotNull(TestApp.Main);
             string entry = Path.Combine(AppPrimaryCurrentContext.GetInstance().StartUpFolder, AppPrimaryDefs.APPLICATION_STARTUP_SHORTCUT_NAME_BAT);
-            string text = null;
+            string text = null, heading = null;
             try
             {
                 TestApp.Run(main =>
@@ -204,9 +204,14 @@ namespace GarmeDor.LineReader.Tests
                     TestApp.Field<ToolStripMenuItem>(main, "minimizedToolStripMenuItem").PerformClick();
                     text = File.ReadAllText(entry);
                     TestApp.Field<ToolStripMenuItem>(main, "dontRunOnStartupToolStripMenuItem").PerformClick();
+                    // Opening the sub-menu only shows the state.
+                    ToolStripMenuItem options = TestApp.Field<ToolStripMenuItem>(main, "runOnStartupToolStripMenuItem");
+                    options.PerformClick();
+                    heading = options.Text;
                 });
                 Assert.EndsWith(" tray", text.Trim());
                 Assert.False(File.Exists(entry));
+                Assert.Equal("Start Up Options (Not Running On Startup)", heading);
             }
             finally
             {
