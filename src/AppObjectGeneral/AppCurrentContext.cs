@@ -57,7 +57,7 @@ namespace GarmeDor.AppObjectGeneral
         public bool HELPERLINEDISTANCEFROMMOUSEVARIABLEORFIXED = false;
         public int HELPER_LINE_OPACITY = 100;
         public int HIGHLIGHTERBRUSHSIZE = 10;
-        public int HIGHLIGHTERCLICKTHROUGH1OR2 = 1;
+        public int HIGHLIGHTERCLICKTHROUGH1OR2 = 2;
         public bool HIGHLIGHTERISSTARTED = false;
         public int HIGHLIGHTERMARKS = 10;
         public bool HIGHLIGHTERMARKSWHENKEYCOMBINATION = false;

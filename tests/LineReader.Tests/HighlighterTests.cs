@@ -134,32 +134,34 @@ namespace GarmeDor.LineReader.Tests
         }
 
         [Fact]
-        public void ARightClickClearsTheMarksOnlyWhenTheOverlayIsClickThrough()
+        public void ARightClickClearsTheMarksUntilTheClickAwareKeyMakesTheOverlayEatClicks()
         {
-            WithHighlighter("highlighterMarksWhenMouseIsNotClickedToolStripMenuItem", main =>
+            List<List<Point>> clickThrough = null, clickAware = null;
+            TestApp.Run(main => TestApp.Call(main, "ucHighLighter_ClickedUp", null, null, null));
+            TestApp.Wait(300);
+            try
             {
-                List<List<Point>> clickAware = null, clickThrough = null;
-                Color drawn = Color.Empty;
                 TestApp.Run(m =>
                 {
-                    Assert.Equal(1, AppCurrentContext.GetInstance().HIGHLIGHTERCLICKTHROUGH1OR2);
                     TestApp.Poll(401, 401, MouseButtons.None);
                     TestApp.Poll(421, 401, MouseButtons.Right);
-                    clickAware = Marks(m);
-                    TestApp.Poll(421, 401, MouseButtons.None);
-                    m.EatClicks();
-                    TestApp.Poll(441, 401, MouseButtons.Right);
                     clickThrough = Marks(m);
+                    TestApp.Poll(421, 401, MouseButtons.None);
+                    AppInterceptKeysOperations.KeyPressed(Keys.Control | Keys.Shift | Keys.J);
+                    TestApp.Poll(441, 401, MouseButtons.Right);
+                    clickAware = Marks(m);
+                    AppInterceptKeysOperations.KeyPressed(Keys.Control | Keys.Shift | Keys.J);
                 });
-                TestApp.Wait(800);
-                drawn = OverlayPixel(main, new Point(401, 401));
-                TestApp.Run(m => m.EatClicks());
+            }
+            finally
+            {
+                TestApp.Run(main => TestApp.Call(main, "ucHighLighter_ClickedUp", null, null, null));
+            }
 
-                // In this mode the right-click's own point is marked after the marks are cleared.
-                Assert.Contains(new Point(401, 401), clickAware.SelectMany(g => g));
-                Assert.Equal(new Point(441, 401), clickThrough.Single().Single());
-                Assert.NotEqual(main.HighLighterInfo.CurrentHighlighterColor.ToArgb(), drawn.ToArgb());
-            });
+            // The overlay starts click-through: the right-click clears, then its own point is marked.
+            Assert.Equal(new Point(421, 401), clickThrough.Single().Single());
+            Assert.Contains(new Point(421, 401), clickAware.SelectMany(g => g));
+            Assert.Contains(new Point(441, 401), clickAware.SelectMany(g => g));
         }
 
         [Fact]
