@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using GarmeDor.AppObjectGeneral;
 using GarmeDor.PrimaryProjects;
 using Xunit;
 
@@ -137,6 +136,7 @@ namespace GarmeDor.LineReader.Tests
         public void ARightClickClearsTheMarksUntilTheClickAwareKeyMakesTheOverlayEatClicks()
         {
             List<List<Point>> clickThrough = null, clickAware = null;
+            Color drawn = Color.Empty;
             TestApp.Run(main => TestApp.Call(main, "ucHighLighter_ClickedUp", null, null, null));
             TestApp.Wait(300);
             try
@@ -152,6 +152,8 @@ namespace GarmeDor.LineReader.Tests
                     clickAware = Marks(m);
                     AppInterceptKeysOperations.KeyPressed(Keys.Control | Keys.Shift | Keys.J);
                 });
+                TestApp.Wait(800);
+                drawn = OverlayPixel(TestApp.Main, new Point(401, 401));
             }
             finally
             {
@@ -162,6 +164,7 @@ namespace GarmeDor.LineReader.Tests
             Assert.Equal(new Point(421, 401), clickThrough.Single().Single());
             Assert.Contains(new Point(421, 401), clickAware.SelectMany(g => g));
             Assert.Contains(new Point(441, 401), clickAware.SelectMany(g => g));
+            Assert.NotEqual(TestApp.Main.HighLighterInfo.CurrentHighlighterColor.ToArgb(), drawn.ToArgb());
         }
 
         [Fact]
