@@ -58,8 +58,17 @@ namespace GarmeDor.LineReader
 					if (	this.x != this.last_x 
 						||	this.y != this.last_y)
 					{
-						// This replaces the reference without disposing the previous bitmap.
-						_bmpScreenShot = AppCaptureScreen.GetDesktopImageXY(_pointX, _pointY, _offsetX, _offsetY, _sizeToGet);
+						// The previous bitmap is disposed once it has been replaced. Readers copy
+						// BmpScreenShot while they hold the lock on this object.
+						lock (this)
+						{
+							Bitmap previousShot = _bmpScreenShot;
+							_bmpScreenShot = AppCaptureScreen.GetDesktopImageXY(_pointX, _pointY, _offsetX, _offsetY, _sizeToGet);
+							if (previousShot != null && previousShot != _bmpScreenShot)
+							{
+								previousShot.Dispose();
+							}
+						}
 					}
 					this.last_x = this.x;
 					this.last_y = this.y;

@@ -989,11 +989,17 @@ namespace GarmeDor.LineReader
                             }
                         }
                         // Apart from XP, the image always comes from the retriever thread and
-                        // replaces any capture above. new Bitmap makes a separate copy, so the
-                        // filter below does not write into the thread's bitmap.
+                        // replaces any capture above, which is disposed. new Bitmap makes a
+                        // separate copy, so the filter below does not write into the thread's
+                        // bitmap; the lock keeps the thread from disposing it during the copy.
                         if(AppPrimaryCurrentContext.GetInstance().IsWindowsXP == false)
                         {
-                            this._bmpMagnifierCaptureFromDesktop = new Bitmap(this.screenShotClassInfo.BmpScreenShot);
+                            Bitmap previousCapture = this._bmpMagnifierCaptureFromDesktop;
+                            lock (this.screenShotClassInfo)
+                            {
+                                this._bmpMagnifierCaptureFromDesktop = new Bitmap(this.screenShotClassInfo.BmpScreenShot);
+                            }
+                            previousCapture.Dispose();
                         }
                         //------------------ Filter adjustment
                         this._bmpMagnifierCaptureFromDesktop = this.ApplyFilterToBitmap(this._bmpMagnifierCaptureFromDesktop);

@@ -30,6 +30,12 @@ namespace GarmeDor.LineReader.Tests
             TestApp.Poll(x, y, MouseButtons.None);
         }
 
+        private static bool IsDisposed(Image image)
+        {
+            try { return image.Width < 0; }
+            catch (ArgumentException) { return true; }
+        }
+
         [Fact]
         public void TheStripFollowsThePointerUntilStopAndTheHelperLineStopsWithIt()
         {
@@ -193,9 +199,22 @@ namespace GarmeDor.LineReader.Tests
                     MovePointer(300, 300);
                 });
                 TestApp.Until(() => TestApp.Main.FormLineReaderSetup.LineReaderForm.Bottom <= 300);
+                // With colour filtering the strip shows a copy of its capture thread's shot; a new
+                // pointer position replaces both, and the replaced bitmaps are disposed.
+                frmSmartForm strip = TestApp.Main.FormLineReaderSetup.LineReaderForm;
+                AppGetScreenShotOperations shots = TestApp.Field<AppGetScreenShotOperations>(strip, "screenShotClassInfo");
+                Bitmap shot = null, copy = null;
+                TestApp.Run(main => { main.LineReaderSetupExtraFeatures.ChkUseColorFiltering.Checked = true; MovePointer(305, 305); });
+                TestApp.Until(() => { lock (shots) return shots.BmpScreenShot.Size == strip.Size; });
+                TestApp.Run(main => { shot = shots.BmpScreenShot; MovePointer(300, 300); copy = TestApp.Field<Bitmap>(strip, "_bmpMagnifierCaptureFromDesktop"); });
+                TestApp.Until(() => IsDisposed(shot));
+                TestApp.Run(main => MovePointer(295, 295));
+                Assert.True(IsDisposed(shot));
+                Assert.True(IsDisposed(copy));
                 TestApp.Run(main =>
                 {
                     Assert.True(main.FormLineReaderSetup.LineReaderForm.Bottom <= 300);
+                    main.LineReaderSetupExtraFeatures.ChkUseColorFiltering.Checked = false;
                     main.FormLineReaderSetup.ChkUseExtraFeatures.Checked = false;
                     MovePointer(310, 310);
                 });
@@ -205,6 +224,7 @@ namespace GarmeDor.LineReader.Tests
             finally
             {
                 TestApp.Run(main => main.FormLineReaderSetup.ChkUseExtraFeatures.Checked = false);
+                TestApp.Run(main => main.LineReaderSetupExtraFeatures.ChkUseColorFiltering.Checked = false);
                 Stop();
             }
         }
