@@ -47,9 +47,13 @@ namespace GarmeDor.LineReader
                     {
                         foundExisting = true;
                         foundExistingItem = i;
-                        // A match is reloaded from the file on disk rather than taken from the
-                        // passed shape, so the item shows what was saved.
+                        // A match is reloaded from the file on disk when it can be read, rather
+                        // than taken from the passed shape, so the item shows what was saved.
                         existingShape = this.ReadAppShapeFromShapeFile(shape.FullFilePath);
+                        if (existingShape == null)
+                        {
+                            existingShape = shape;
+                        }
                         // The shape read from XML carries no path, so both path fields are set
                         // from the caller's full path. The stored FileName is derived from
                         // FullFilePath, not copied from shape.FileName.
@@ -401,11 +405,11 @@ namespace GarmeDor.LineReader
 
                     }
                 }
-                else if (pointKey.ToUpper().StartsWith("ELLIPSE"))
+                else if (shape.Points[pointKey] != null && pointKey.ToUpper().StartsWith("ELLIPSE"))
                 {
-                    // Values that are not point lists, under a name starting with ELLIPSE, must be
-                    // AppEllipse instances. Values of other types under other names write only
-                    // GROUP_NAME.
+                    // Non-null values that are not point lists, under a name starting with ELLIPSE,
+                    // must be AppEllipse instances. Null placeholders, and values of other types
+                    // under other names, write only GROUP_NAME.
                     AppEllipse ellipse = (AppEllipse)shape.Points[pointKey];
 
                     nodeChildPoints = doc.CreateElement(String.Empty, "ELLIPSE", String.Empty);
