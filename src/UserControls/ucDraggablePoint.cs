@@ -23,8 +23,10 @@ namespace GarmeDor.LineReader.UserControls
         /// </summary>
         private void ucDraggablePoint_Move(object sender, EventArgs e)
         {
+            Bitmap previousImage = this.tmpBackgroundImage;
             this.tmpBackgroundImage = BuildImageFromPosition(this.Width, this.Height, this.Left + ((Panel)(object)this.Parent).HorizontalScroll.Value , this.Top + ((Panel)(object)this.Parent).VerticalScroll.Value); 
             this.BackgroundImage = tmpBackgroundImage; 
+            if (previousImage != null) previousImage.Dispose();
         }
 
         public bool IsSelected
