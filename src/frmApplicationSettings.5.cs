@@ -300,6 +300,30 @@ namespace GarmeDor.LineReader
           else if (allKeyStrings.Contains(readingProcessStartKey)) { duplicatesKeyDetected = true; }
           if (!readingProcessStartKey.Equals(string.Empty)) { allKeyStrings.Add(readingProcessStartKey); }
 
+          string decreasePixelsSpeedKey = txtDecreaseReadingPixelsSpeedKey.Text;
+          decreasePixelsSpeedKey = decreasePixelsSpeedKey.ToUpper();
+          if (decreasePixelsSpeedKey.Equals(string.Empty)) { }
+          else if (allKeyStrings.Contains(decreasePixelsSpeedKey)) { duplicatesKeyDetected = true; }
+          if (!decreasePixelsSpeedKey.Equals(string.Empty)) { allKeyStrings.Add(decreasePixelsSpeedKey); }
+
+          string increasePixelsSpeedKey = txtIncreaseReadingPixelsSpeedKey.Text;
+          increasePixelsSpeedKey = increasePixelsSpeedKey.ToUpper();
+          if (increasePixelsSpeedKey.Equals(string.Empty)) { }
+          else if (allKeyStrings.Contains(increasePixelsSpeedKey)) { duplicatesKeyDetected = true; }
+          if (!increasePixelsSpeedKey.Equals(string.Empty)) { allKeyStrings.Add(increasePixelsSpeedKey); }
+
+          string decreaseMillisecondsSpeedKey = txtDecreaseReadingMillisecondsSpeedKey.Text;
+          decreaseMillisecondsSpeedKey = decreaseMillisecondsSpeedKey.ToUpper();
+          if (decreaseMillisecondsSpeedKey.Equals(string.Empty)) { }
+          else if (allKeyStrings.Contains(decreaseMillisecondsSpeedKey)) { duplicatesKeyDetected = true; }
+          if (!decreaseMillisecondsSpeedKey.Equals(string.Empty)) { allKeyStrings.Add(decreaseMillisecondsSpeedKey); }
+
+          string increaseMillisecondsSpeedKey = txtIncreaseReadingMillisecondsSpeedKey.Text;
+          increaseMillisecondsSpeedKey = increaseMillisecondsSpeedKey.ToUpper();
+          if (increaseMillisecondsSpeedKey.Equals(string.Empty)) { }
+          else if (allKeyStrings.Contains(increaseMillisecondsSpeedKey)) { duplicatesKeyDetected = true; }
+          if (!increaseMillisecondsSpeedKey.Equals(string.Empty)) { allKeyStrings.Add(increaseMillisecondsSpeedKey); }
+
           // This is the last field scanned. Its value is the final entry in allKeyStrings.
           string attachOrDetachLineReaderKey = txtAttachDetachLineReaderKey.Text;
           attachOrDetachLineReaderKey = attachOrDetachLineReaderKey.ToUpper();
@@ -567,8 +591,8 @@ namespace GarmeDor.LineReader
 				AppKeysCurrentContext.GetInstance().TOGGLE_READING_PROCESS_IS_GLOBAL =
                   this.chkToggleReadingProcessIsGlobal.Checked;
 
-				// The four reading speed shortcuts are applied even though their keys were not
-				// part of the duplicate scan above.
+				// The four reading speed shortcuts are applied. Their keys were part of the
+				// duplicate scan above.
 				AppKeysCurrentContext.GetInstance().DECREASE_READING_PIXELS_SPEED_CTRL =
                   this.chkDecreaseReadingPixelsSpeedCtrl.Checked;
 				AppKeysCurrentContext.GetInstance().DECREASE_READING_PIXELS_SPEED_SHIFT =

@@ -97,6 +97,26 @@ namespace GarmeDor.LineReader.Tests
         }
 
         [Fact]
+        public void AReadingSpeedKeyThatRepeatsAnotherShortcutIsRefusedAndNothingIsSaved()
+        {
+            string file = WorkingFile(AppDefs.FILES_KEY_SETTINGS_FILE);
+            string before = File.ReadAllText(file);
+            Keys speedKey = AppKeysCurrentContext.GetInstance().INCREASE_READING_PIXELS_SPEED_KEY;
+            int count = TestApp.Messages.Count;
+            TestApp.Run(main =>
+            {
+                frmApplicationSettings form = new frmApplicationSettings(main);
+                Assert.True(form.InitializeForm());
+                Find<TextBox>(form, "txtIncreaseReadingPixelsSpeedKey").Text = Find<TextBox>(form, "txtStartLineReaderKey").Text;
+                form.SaveKeySettings();
+                form.Dispose();
+            });
+            Assert.Contains(AppPrimaryDefs.ERROR_GUI_DUPLICATES_KEY_DETECTED_TEXT, MessagesAfter(count));
+            Assert.Equal(before, File.ReadAllText(file));
+            Assert.Equal(speedKey, AppKeysCurrentContext.GetInstance().INCREASE_READING_PIXELS_SPEED_KEY);
+        }
+
+        [Fact]
         public void ApplicationSettingsSavedByTheDialogAreReadBackAtStartUp()
         {
             string file = WorkingFile(AppDefs.FILES_APPLICATION_SETTINGS_FILE);
