@@ -404,6 +404,7 @@ namespace GarmeDor.LineReader
             rdoSelectOriginalMenu.Text = "Select";
             rdoSelectOriginalMenu.TextAlign = ContentAlignment.MiddleCenter;
             rdoSelectOriginalMenu.UseVisualStyleBackColor = true;
+            rdoSelectOriginalMenu.CheckedChanged += rdoSelectMenu_CheckedChanged;
             // 
             // rdoSelectFormLikeMenu
             // 
@@ -417,6 +418,7 @@ namespace GarmeDor.LineReader
             rdoSelectFormLikeMenu.Text = "Select";
             rdoSelectFormLikeMenu.TextAlign = ContentAlignment.MiddleCenter;
             rdoSelectFormLikeMenu.UseVisualStyleBackColor = true;
+            rdoSelectFormLikeMenu.CheckedChanged += rdoSelectMenu_CheckedChanged;
             // 
             // frmChangeLineReaderTopMenu
             // 
@@ -449,6 +451,17 @@ namespace GarmeDor.LineReader
         public frmChangeLineReaderTopMenu()
         {
             InitializeComponent();
+        }
+
+        private void rdoSelectMenu_CheckedChanged(object sender, System.EventArgs e)
+        {
+            RadioButton selected = (RadioButton)sender;
+            if (!selected.Checked)
+            {
+                return;
+            }
+            RadioButton other = selected == rdoSelectOriginalMenu ? rdoSelectFormLikeMenu : rdoSelectOriginalMenu;
+            other.Checked = false;
         }
     }
 }
