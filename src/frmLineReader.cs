@@ -669,10 +669,11 @@ namespace GarmeDor.LineReader
 
         /// <summary>
         /// Each call appends four new marker forms (N, S, W, E) and hides any earlier ones; earlier
-        /// forms stay in the list.
+        /// forms that are still open stay in the list, closed ones are dropped.
         /// </summary>
         public void SetUpLineReaderSidesForms(bool visible)
         {
+            this._lstLineReadersSidesCollection.RemoveAll(f => f == null || f.IsDisposed);
             if (this._lstLineReadersSidesCollection.Count > 0)
             {
                 foreach (frmSmartForm _SideLineForm in this._lstLineReadersSidesCollection)
