@@ -23,12 +23,15 @@ namespace GarmeDor.LineReader
                     lineReaderSetup.Error.HandleError(true, false);
                 }
             }
-            // This runs even when lineReaderSetup is null, unlike the guarded calls around it.
-            lineReaderSetup.LineReaderForm.Visible = true;
-            // Places the guide at the last known mouse position so it does not appear at a stale
-            // spot.
-            lineReaderSetup.LineReaderForm.ApplyPropertiesOnce(_iLastMouseX, _iLastMouseY);
-            lineReaderSetup.LineReaderForm.BringToFront();
+            // This runs only when lineReaderSetup is set, like the guarded calls around it.
+            if (lineReaderSetup != null)
+            {
+                lineReaderSetup.LineReaderForm.Visible = true;
+                // Places the guide at the last known mouse position so it does not appear at a stale
+                // spot.
+                lineReaderSetup.LineReaderForm.ApplyPropertiesOnce(_iLastMouseX, _iLastMouseY);
+                lineReaderSetup.LineReaderForm.BringToFront();
+            }
 
             if (lineReaderSetup != null)
             {
