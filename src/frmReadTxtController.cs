@@ -593,12 +593,15 @@ namespace GarmeDor.LineReader
                     error.HandleError();
 				}
 
-				// ReadTxtSettings is used here without the null and disposed check done above, so
-				// the caption follows whatever state the settings form reports after the toggle.
-				if (_frmMain.ReadTxtSettings.IsReadingStarted() == false)
-					btnStart.Text = "Start Reading";
-				else
-					btnStart.Text = "Stop Reading";
+				// ReadTxtSettings is checked again here, and the caption follows whatever state the
+				// settings form reports after the toggle.
+				if (_frmMain.ReadTxtSettings != null && _frmMain.ReadTxtSettings.IsDisposed == false)
+				{
+					if (_frmMain.ReadTxtSettings.IsReadingStarted() == false)
+						btnStart.Text = "Start Reading";
+					else
+						btnStart.Text = "Stop Reading";
+				}
 			}
 		}
 
