@@ -731,7 +731,7 @@ namespace GarmeDor.LineReader
                 // If the MouseTrappedHighlighter is true already then do not do anything... The highlighter already started
                 return;
             }
-            ucHighLighter_ClickedUp((object)null, (EventArgs)null, (object)null);
+            ucHighLighter_ClickedUp(null, null, null);
         }
 
         private void highlighterStopToolStripMenuItem_Click(object sender, EventArgs e)
@@ -740,7 +740,7 @@ namespace GarmeDor.LineReader
             // running.
             if (AppCurrentContext.GetInstance().MouseTrappedHighLighter == true)
             {
-                ucHighLighter_ClickedUp((object)null, (EventArgs)null, (object)null);
+                ucHighLighter_ClickedUp(null, null, null);
                 
             }
         }

@@ -24,7 +24,7 @@ namespace GarmeDor.LineReader.UserControls
         private void ucDraggablePoint_Move(object sender, EventArgs e)
         {
             Bitmap previousImage = this.tmpBackgroundImage;
-            this.tmpBackgroundImage = BuildImageFromPosition(this.Width, this.Height, this.Left + ((Panel)(object)this.Parent).HorizontalScroll.Value , this.Top + ((Panel)(object)this.Parent).VerticalScroll.Value); 
+            this.tmpBackgroundImage = BuildImageFromPosition(this.Width, this.Height, this.Left + ((Panel)this.Parent).HorizontalScroll.Value , this.Top + ((Panel)this.Parent).VerticalScroll.Value); 
             this.BackgroundImage = tmpBackgroundImage; 
             if (previousImage != null) previousImage.Dispose();
         }
@@ -49,7 +49,7 @@ namespace GarmeDor.LineReader.UserControls
         public Bitmap BuildImageFromPosition(int width, int height, int x, int y)
         {
             Bitmap bitmap = new Bitmap(width, height, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
-            Graphics g = Graphics.FromImage((Image)bitmap);
+            Graphics g = Graphics.FromImage(bitmap);
             g.FillRectangle(Brushes.White, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
             g.DrawString("X=" + x, new Font("Verdana", 7), Brushes.Red, new Point(0, 10));
             g.DrawString("Y=" + y, new Font("Verdana", 7), Brushes.Red, new Point(0, 25));
