@@ -134,13 +134,9 @@ namespace GarmeDor.LineReader
 
 				AppSettingsOperations appSettingsOperations = new AppSettingsOperations(); 
 
-				// newProfileName is already a full path, so combining it with itself yields the
-				// folder path repeated; Path.Combine returns the second argument unchanged when it
-				// is rooted.
-				string newProfileFilePath = System.IO.Path.Combine(newProfileName, 
-					newProfileName);
-								
-				bool retVal = appSettingsOperations.SaveLayoutSettings(newProfileFilePath);
+				// newProfileName is already the full path of the profile's folder, where the
+				// layout is saved.
+				bool retVal = appSettingsOperations.SaveLayoutSettings(newProfileName);
 
 				// A false return is treated as failure only when the operation also set a non-zero
 				// error number; false with error number 0 still closes the dialog.
