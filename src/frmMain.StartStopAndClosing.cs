@@ -22,10 +22,6 @@ namespace GarmeDor.LineReader
                 {
                     lineReaderSetup.Error.HandleError(true, false);
                 }
-            }
-            // This runs only when lineReaderSetup is set, like the guarded calls around it.
-            if (lineReaderSetup != null)
-            {
                 lineReaderSetup.LineReaderForm.Visible = true;
                 // Places the guide at the last known mouse position so it does not appear at a stale
                 // spot.
