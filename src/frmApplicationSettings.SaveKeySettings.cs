@@ -300,29 +300,14 @@ namespace GarmeDor.LineReader
           else if (allKeyStrings.Contains(readingProcessStartKey)) { duplicatesKeyDetected = true; }
           if (!readingProcessStartKey.Equals(string.Empty)) { allKeyStrings.Add(readingProcessStartKey); }
 
-          string decreasePixelsSpeedKey = txtDecreaseReadingPixelsSpeedKey.Text;
-          decreasePixelsSpeedKey = decreasePixelsSpeedKey.ToUpper();
-          if (decreasePixelsSpeedKey.Equals(string.Empty)) { }
-          else if (allKeyStrings.Contains(decreasePixelsSpeedKey)) { duplicatesKeyDetected = true; }
-          if (!decreasePixelsSpeedKey.Equals(string.Empty)) { allKeyStrings.Add(decreasePixelsSpeedKey); }
-
-          string increasePixelsSpeedKey = txtIncreaseReadingPixelsSpeedKey.Text;
-          increasePixelsSpeedKey = increasePixelsSpeedKey.ToUpper();
-          if (increasePixelsSpeedKey.Equals(string.Empty)) { }
-          else if (allKeyStrings.Contains(increasePixelsSpeedKey)) { duplicatesKeyDetected = true; }
-          if (!increasePixelsSpeedKey.Equals(string.Empty)) { allKeyStrings.Add(increasePixelsSpeedKey); }
-
-          string decreaseMillisecondsSpeedKey = txtDecreaseReadingMillisecondsSpeedKey.Text;
-          decreaseMillisecondsSpeedKey = decreaseMillisecondsSpeedKey.ToUpper();
-          if (decreaseMillisecondsSpeedKey.Equals(string.Empty)) { }
-          else if (allKeyStrings.Contains(decreaseMillisecondsSpeedKey)) { duplicatesKeyDetected = true; }
-          if (!decreaseMillisecondsSpeedKey.Equals(string.Empty)) { allKeyStrings.Add(decreaseMillisecondsSpeedKey); }
-
-          string increaseMillisecondsSpeedKey = txtIncreaseReadingMillisecondsSpeedKey.Text;
-          increaseMillisecondsSpeedKey = increaseMillisecondsSpeedKey.ToUpper();
-          if (increaseMillisecondsSpeedKey.Equals(string.Empty)) { }
-          else if (allKeyStrings.Contains(increaseMillisecondsSpeedKey)) { duplicatesKeyDetected = true; }
-          if (!increaseMillisecondsSpeedKey.Equals(string.Empty)) { allKeyStrings.Add(increaseMillisecondsSpeedKey); }
+          foreach (TextBox speedKeyBox in new TextBox[] { txtDecreaseReadingPixelsSpeedKey, txtIncreaseReadingPixelsSpeedKey,
+            txtDecreaseReadingMillisecondsSpeedKey, txtIncreaseReadingMillisecondsSpeedKey })
+          {
+            string speedKey = speedKeyBox.Text.ToUpper();
+            if (speedKey.Equals(string.Empty)) { }
+            else if (allKeyStrings.Contains(speedKey)) { duplicatesKeyDetected = true; }
+            if (!speedKey.Equals(string.Empty)) { allKeyStrings.Add(speedKey); }
+          }
 
           // This is the last field scanned. Its value is the final entry in allKeyStrings.
           string attachOrDetachLineReaderKey = txtAttachDetachLineReaderKey.Text;
