@@ -64,10 +64,7 @@ namespace GarmeDor.LineReader
 						{
 							Bitmap previousShot = _bmpScreenShot;
 							_bmpScreenShot = AppCaptureScreen.GetDesktopImageXY(_pointX, _pointY, _offsetX, _offsetY, _sizeToGet);
-							if (previousShot != null && previousShot != _bmpScreenShot)
-							{
-								previousShot.Dispose();
-							}
+							previousShot.Dispose();
 						}
 					}
 					this.last_x = this.x;
